@@ -616,6 +616,8 @@ public class Item : uScriptLogic
     private void Relay_In_32()
     {
 
+        logic_uScriptAct_SpawnPrefabAtLocation_PrefabName_32 = local_30_System_String;
+        logic_uScriptAct_SpawnPrefabAtLocation_SpawnPosition_32 = local_26_UnityEngine_Vector3;
         logic_uScriptAct_SpawnPrefabAtLocation_uScriptAct_SpawnPrefabAtLocation_32.In( logic_uScriptAct_SpawnPrefabAtLocation_PrefabName_32 , logic_uScriptAct_SpawnPrefabAtLocation_ResourcePath_32 , logic_uScriptAct_SpawnPrefabAtLocation_SpawnPosition_32 , logic_uScriptAct_SpawnPrefabAtLocation_SpawnRotation_32 , logic_uScriptAct_SpawnPrefabAtLocation_SpawnedName_32 , out logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_32 , out logic_uScriptAct_SpawnPrefabAtLocation_SpawnedInstancedID_32 );
     }
     private void Relay_In_33()

@@ -972,6 +972,11 @@ public class @JoueurMouvement : uScriptLogic
       logic_uScriptAct_SetComponentsVector3_Z_30 = local_31_System_Single;
       logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_30.In(logic_uScriptAct_SetComponentsVector3_X_30, logic_uScriptAct_SetComponentsVector3_Y_30, logic_uScriptAct_SetComponentsVector3_Z_30, out logic_uScriptAct_SetComponentsVector3_OutputVector3_30);
       local_27_UnityEngine_Vector3 = logic_uScriptAct_SetComponentsVector3_OutputVector3_30;
+      System.Boolean test_0 = logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_30.Out;
+      if (test_0 == true)
+      {
+         Relay_In_25();
+      }
    }
 
     void Relay_In_32()

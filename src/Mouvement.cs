@@ -551,6 +551,10 @@ Relay_In_31();
       logic_uScriptAct_SetComponentsVector3_Z_9 = local_12_System_Single;
       logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_9.In(logic_uScriptAct_SetComponentsVector3_X_9, logic_uScriptAct_SetComponentsVector3_Y_9, logic_uScriptAct_SetComponentsVector3_Z_9, out logic_uScriptAct_SetComponentsVector3_OutputVector3_9);
       local_10_UnityEngine_Vector3 = logic_uScriptAct_SetComponentsVector3_OutputVector3_9;
+      if ( logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_9.Out == true )
+      {
+         Relay_In_5();
+      }
    }
 
    /// <summary>

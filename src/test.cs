@@ -368,7 +368,7 @@ public class test : uScriptLogic
 	uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_91 = new uScriptCon_GameObjectHasTag( );
 	UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_91 = default(UnityEngine.GameObject);
 	/// <summary>
-	/// Both tags are required. MissingTags fires if either one is absent.
+	/// MissingTags fires only for an object carrying neither tag, such as the ground.
 	/// </summary>
 	System.String[] logic_uScriptCon_GameObjectHasTag_Tag_91 = new System.String[] { "lancable", "objetlance"};
 	System.Boolean logic_uScriptCon_GameObjectHasTag_HasAllTags_91 = (bool)true;
@@ -1616,6 +1616,11 @@ public class test : uScriptLogic
 	/// </summary>
 	void Relay_OnEnterTrigger_46()
 	{
+		local_92_UnityEngine_GameObject =  event_UnityEngine_GameObject_GameObject_46;
+		if((local_92_UnityEngine_GameObject_previous != local_92_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
+		{
+			local_92_UnityEngine_GameObject_previous = local_92_UnityEngine_GameObject;
+		}
 		Relay_True_37();
 		Relay_In_182();
 	}
@@ -1625,11 +1630,21 @@ public class test : uScriptLogic
 	/// </summary>
 	void Relay_OnExitTrigger_46()
 	{
+		local_92_UnityEngine_GameObject =  event_UnityEngine_GameObject_GameObject_46;
+		if((local_92_UnityEngine_GameObject_previous != local_92_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
+		{
+			local_92_UnityEngine_GameObject_previous = local_92_UnityEngine_GameObject;
+		}
 		Relay_In_91();
 	}
 
 	void Relay_WhileInsideTrigger_46()
 	{
+		local_92_UnityEngine_GameObject =  event_UnityEngine_GameObject_GameObject_46;
+		if((local_92_UnityEngine_GameObject_previous != local_92_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
+		{
+			local_92_UnityEngine_GameObject_previous = local_92_UnityEngine_GameObject;
+		}
 	}
 
 	void Relay_OnUpdate_47()

@@ -16,7 +16,7 @@ public static class Scene
     {
         Loop.Reset();
         UI.hold = null;
-        new GameObject("uScript").AddComponent<uScript_MasterComponent>();
+        new GameObject("Master").AddComponent<uScript_MasterComponent>();
         Make("Main Camera", new Vector3(0, 0, -10)).AddComponent<Camera>();
         Make("Canvas", new Vector3(0, 0, 0));
         Make("Text", new Vector3(0, 5, 0)).AddComponent<TextMesh>();

@@ -57,10 +57,7 @@ namespace UnityEngine
         public bool useGravity = true;
     }
 
-    public struct ContactPoint
-    {
-        public Vector3 point;
-    }
+    public struct ContactPoint { }
 
     public class Collision
     {

@@ -368,7 +368,7 @@ public class test : uScriptLogic
 	uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_91 = new uScriptCon_GameObjectHasTag( );
 	UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_91 = default(UnityEngine.GameObject);
 	/// <summary>
-	/// MissingTags fires only for an object carrying neither tag, such as the ground.
+	/// Both tags are required. MissingTags fires if either one is absent.
 	/// </summary>
 	System.String[] logic_uScriptCon_GameObjectHasTag_Tag_91 = new System.String[] { "lancable", "objetlance"};
 	System.Boolean logic_uScriptCon_GameObjectHasTag_HasAllTags_91 = (bool)true;

@@ -24,6 +24,10 @@ public class RunnerTests
         float x = runner.transform.position.x;
         Run("wait 1");
         Assert.Equal(x + 60 * 0.05f, runner.transform.position.x, 2);
+        // Past the "lancable" pebble: it lacks the second tag, so its leaving the feet cleared Grounded.
+        Assert.Equal(0.5f, runner.transform.position.y, 2);
+        Assert.False(graph.Grounded);
+        Assert.Equal(false, animator.parameters["Ground"]);
 
         Run("press E", "release E", "press E", "release E");
         GameObject[] thrown = Loop.Objects.Where(o => o.name == "lol(Clone)").ToArray();
@@ -42,7 +46,9 @@ public class RunnerTests
         Run("release Space", "press Space");
         Assert.Equal(falling - 2 * Gravity, body.velocity.y, 3);
 
-        Run("release Space", "wait 2", "press Space");
+        Run("release Space", "wait 2");
+        Assert.Equal(true, animator.parameters["Ground"]);
+        Run("press Space");
         Assert.Equal(6 - Gravity, body.velocity.y, 3);
 
         Run("release Space", "wait 2", "press S");
@@ -64,15 +70,5 @@ public class RunnerTests
         Run("wait 1");
         Assert.Equal(x + 60 * 0.02f, runner.transform.position.x, 2);
         Assert.Equal(-3f, Physics.gravity.y);
-    }
-
-    [Fact]
-    public void LancableObjectLeavingTheFeetLeavesTheRunnerGrounded()
-    {
-        Scene.Build();
-        Run("wait 2");
-        Assert.True(Find("Runner").transform.position.x > Find("Pebble").transform.position.x + 0.5f);
-        Assert.True(Find("Runner").GetComponent<test>().Grounded);
-        Assert.Equal(true, Find("Runner").GetComponent<Animator>().parameters["Ground"]);
     }
 }

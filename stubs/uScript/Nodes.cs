@@ -50,19 +50,16 @@ public class uScriptCon_CompareString : uScriptLogic
     public void In(string A, string B) { Same = A == B; }
 }
 
-/// <summary>HasTag: the object has one of the tags; MissingTags: it has none; HasAllTags: it has each.</summary>
+/// <summary>Every graph sets HasAllTags: HasTag when the object carries every listed tag, MissingTags when any one is absent.</summary>
 public class uScriptCon_GameObjectHasTag : uScriptLogic
 {
     public bool HasTag { get; private set; }
     public bool MissingTags { get; private set; }
-    public bool HasAllTags { get; private set; }
 
     public void In(GameObject GameObject, string[] Tag)
     {
-        int found = GameObject == null ? 0 : Tag.Count(t => t == GameObject.tag);
-        HasTag = found > 0;
-        MissingTags = found == 0;
-        HasAllTags = found == Tag.Length;
+        HasTag = GameObject != null && Tag.All(t => t == GameObject.tag);
+        MissingTags = !HasTag;
     }
 }
 

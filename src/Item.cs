@@ -362,7 +362,7 @@ public class Item : uScriptLogic
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_0.In(logic_uScriptCon_CompareBool_Bool_0);
         // On a pick-up item, the held check runs first, then the clicked object is taken, in the
         // same click. So the take happens whether or not something was already held, after the
-        // preference reads and writes for this click.
+        // preference reads and writes for this click, but before a swap's name write.
         if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_0.True == true )
         {
             Relay_In_23();
@@ -443,8 +443,8 @@ public class Item : uScriptLogic
         }
 
         logic_uScriptAct_GetGameObjectName_gameObject_10 = local_TouchedItem_UnityEngine_GameObject;
-        // The hit object's name is stored in local_13_System_String. Relay_In_21 later saves it
-        // under "Nomobjetenmain".
+        // The hit object's name is stored in local_13_System_String. Relay_In_21, or Relay_In_27
+        // once a swap's spawn has finished, later saves it under "Nomobjetenmain".
         logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_10.In( logic_uScriptAct_GetGameObjectName_gameObject_10 , out logic_uScriptAct_GetGameObjectName_name_10 );
         // The stored name is set here even if the Out check below fails.
         local_13_System_String = logic_uScriptAct_GetGameObjectName_name_10;
@@ -612,6 +612,7 @@ public class Item : uScriptLogic
     }
     private void Relay_FinishedSpawning_32()
     {
+        Relay_In_27();
     }
     private void Relay_In_32()
     {

@@ -1093,10 +1093,15 @@ public class @JoueurMouvement : uScriptLogic
       // RightLeftSpeed, the same as Q.
       logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_113.In(logic_uScriptAct_OnInputEventFilter_KeyCode_113);
       System.Boolean test_0 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_113.KeyHeld;
+      System.Boolean test_1 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_113.KeyUp;
       if (test_0 == true)
       {
          Relay_In_22();
          Relay_In_42();
+      }
+      if (test_1 == true)
+      {
+         Relay_In_12();
       }
    }
 

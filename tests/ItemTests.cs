@@ -25,6 +25,11 @@ public class ItemTests
         Assert.Equal("(2, -1, 0)", Find("key(Clone)").transform.position.ToString());
         Assert.Equal("(-3, -4, 0)", Find("cup").transform.position.ToString());
         Assert.Equal("A coffee cup", Find("TextUI").GetComponent<TextMesh>().text);
+
+        // The swap recorded the cup, so taking it now spawns the cup's prefab, not the key's again.
+        Run("wait 0.1", "click cup");
+        Assert.Same(Find("cup"), UI.hold);
+        Assert.Equal("(2, -1, 0)", Find("cup(Clone)").transform.position.ToString());
     }
 
     [Fact]

@@ -5,13 +5,13 @@ using static Play;
 public class WalkingTests
 {
     [Theory]
-    [InlineData("Z", 0, 1, 0, true)]
-    [InlineData("W", 0, 1, 0, true)]
-    [InlineData("S", 0, -1, 180, true)]
-    [InlineData("Q", -1, 0, 270, true)]
-    [InlineData("A", -1, 0, 270, false)]
-    [InlineData("D", 1, 0, 90, true)]
-    public void HeldKeyMovesTurnsAndScalesThePlayer(string key, int right, int up, float facing, bool releaseStops)
+    [InlineData("Z", 0, 1, 0)]
+    [InlineData("W", 0, 1, 0)]
+    [InlineData("S", 0, -1, 180)]
+    [InlineData("Q", -1, 0, 270)]
+    [InlineData("A", -1, 0, 270)]
+    [InlineData("D", 1, 0, 90)]
+    public void HeldKeyMovesTurnsAndScalesThePlayer(string key, int right, int up, float facing)
     {
         Scene.Build();
         Run("wait 0.1");
@@ -27,8 +27,7 @@ public class WalkingTests
         Assert.Equal(facing, player.transform.eulerAngles.y, 1);
         Assert.Equal((40 - player.transform.position.y) / 50, player.transform.localScale.x, 4);
         Assert.Equal(player.transform.localScale.x, player.transform.localScale.y);
-        if (releaseStops)
-            Assert.Equal(0, player.GetComponent<Rigidbody>().velocity.z);
+        Assert.Equal(0, player.GetComponent<Rigidbody>().velocity.z);
     }
 
     [Fact]

@@ -39,10 +39,9 @@ public class Contenant : MonoBehaviour
 			i++;
 		}
 		i = 0;
-		foreach(GameObject key in contenus.Values){
+		foreach(GameObject value in contenus.Values){
 			if(i == index){
-				index = i;
-				contenu = key;
+				contenu = value;
 			}
 			i++;
 		}
@@ -62,9 +61,9 @@ public class Contenant : MonoBehaviour
 			i++;
 		}
 		i = 0;
-		foreach(GameObject key in contenus.Values){
+		foreach(GameObject value in contenus.Values){
 			if(i == index){
-				contenu = key;
+				contenu = value;
 			}
 			i++;
 		}

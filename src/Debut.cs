@@ -18,16 +18,16 @@ public class Debut : uScriptLogic
    /// </summary>
    private string local_nommachine_System_String = string.Empty;
    public Vector3 playerposinitial = new Vector3(0.0f, 0.0f, 0.0f);
-   private GameObject local_1_UnityEngine_GameObject = default(GameObject);// was null;
-   private GameObject local_1_UnityEngine_GameObject_previous = default(GameObject);// was null;
-   private GameObject local_30_UnityEngine_GameObject = default(GameObject);// was null;
-   private GameObject local_30_UnityEngine_GameObject_previous = default(GameObject);// was null;
-   private Camera local_40_UnityEngine_Camera = default(Camera);// was null;
-   private GameObject local_45_UnityEngine_GameObject = default(GameObject);// was null;
-   private GameObject local_45_UnityEngine_GameObject_previous = default(GameObject);// was null;
+   private GameObject local_1_UnityEngine_GameObject = default(GameObject);
+   private GameObject local_1_UnityEngine_GameObject_previous = default(GameObject);
+   private GameObject local_30_UnityEngine_GameObject = default(GameObject);
+   private GameObject local_30_UnityEngine_GameObject_previous = default(GameObject);
+   private Camera local_40_UnityEngine_Camera = default(Camera);
+   private GameObject local_45_UnityEngine_GameObject = default(GameObject);
+   private GameObject local_45_UnityEngine_GameObject_previous = default(GameObject);
    private int local_52_System_Int32 = (int)0;
-   private GameObject local_55_UnityEngine_GameObject = default(GameObject);// was null;
-   private GameObject local_55_UnityEngine_GameObject_previous = default(GameObject);// was null;
+   private GameObject local_55_UnityEngine_GameObject = default(GameObject);
+   private GameObject local_55_UnityEngine_GameObject_previous = default(GameObject);
    /// <summary>
    /// The four once-only flags. uScriptStart sets them false, and each is set true right after its
    /// text is shown or its sound starts.

@@ -213,7 +213,7 @@ public class Debut : uScriptLogic
    /// <summary>
    /// Opaque black (RGB 0, alpha 1), applied to the text after the final "!".
    /// </summary>
-   Color logic_uScriptAct_SetColor_Value_50 = new Color( 0.0f, 0.0f, 0.0f, 1.0f );
+   Color logic_uScriptAct_SetColor_Value_50 = Color.black;
    bool logic_uScriptAct_SetColor_Out_50 = (bool)true;
    Color logic_uScriptAct_SetColor_TargetColor_50 = new Color ();
    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_53 = new uScriptAct_SetInt( );

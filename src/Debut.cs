@@ -174,7 +174,7 @@ public class Debut : uScriptLogic
    /// A mask value of 1 has only bit 0 set, so only layer 0 is selected. The ray reaches at most
    /// 100 units, as set by Distance_43.
    /// </summary>
-   LayerMask logic_uScriptAct_RaycastFromCursor_layerMask_43 = ((LayerMask)(1));
+   LayerMask logic_uScriptAct_RaycastFromCursor_layerMask_43 = 1;
    bool logic_uScriptAct_RaycastFromCursor_include_43 = (bool)true;
    bool logic_uScriptAct_RaycastFromCursor_showRay_43 = (bool)true;
    bool logic_uScriptAct_RaycastFromCursor_NotObstructed_43 = (bool)true;
@@ -792,7 +792,7 @@ public class Debut : uScriptLogic
             // MissingTags_0 starts true and is never reassigned in this class, so this branch runs
             // exactly when the entering object carries the "Transition1" tag. The HasTag local
             // declared above hides the field of the same name.
-            if ( test_0 == (bool) logic_uScriptCon_GameObjectHasTag_MissingTags_0 ) // If HasTag equals MissingTags
+            if ( test_0 == logic_uScriptCon_GameObjectHasTag_MissingTags_0 ) // If HasTag equals MissingTags
             {
                Relay_In_9();
             }
@@ -877,7 +877,7 @@ public class Debut : uScriptLogic
             bool test_0 = logic_uScriptCon_GameObjectHasTag_HasTag_6;
             // As in Relay_In_0, MissingTags_6 stays true, so Relay_In_16 runs only when the
             // entering object carries "Transition2".
-            if ( test_0 == (bool) logic_uScriptCon_GameObjectHasTag_MissingTags_6 ) // If HasTag equals MissingTags
+            if ( test_0 == logic_uScriptCon_GameObjectHasTag_MissingTags_6 ) // If HasTag equals MissingTags
             {
                Relay_In_16();
             }
@@ -1034,7 +1034,7 @@ public class Debut : uScriptLogic
             bool test_0 = logic_uScriptCon_GameObjectHasTag_HasTag_26;
             // MissingTags_26 stays true, so Relay_In_27 runs only when the entering object carries
             // "Transition3".
-            if ( test_0 == (bool) logic_uScriptCon_GameObjectHasTag_MissingTags_26 ) // If HasTag equals MissingTags
+            if ( test_0 == logic_uScriptCon_GameObjectHasTag_MissingTags_26 ) // If HasTag equals MissingTags
             {
                Relay_In_27();
             }
@@ -1107,7 +1107,7 @@ public class Debut : uScriptLogic
 	/// </summary>
 	void Relay_Play_32()
 	{
-          logic_uScriptAct_PlaySound_audioClip_32 = ( AudioClip )Hallelujah;
+          logic_uScriptAct_PlaySound_audioClip_32 = Hallelujah;
           List<GameObject> logic_uScriptAct_PlaySound_target_32_list = new List<GameObject>();
          if ( local_30_UnityEngine_GameObject_previous != local_30_UnityEngine_GameObject || m_RegisteredForEvents == false )
          {
@@ -1120,7 +1120,7 @@ public class Debut : uScriptLogic
     }
    void Relay_UpdateVolume_32()
    {
-          logic_uScriptAct_PlaySound_audioClip_32 = ( AudioClip )Hallelujah;
+          logic_uScriptAct_PlaySound_audioClip_32 = Hallelujah;
           List<GameObject> logic_uScriptAct_PlaySound_target_32_list = new List<GameObject>();
          if ( local_30_UnityEngine_GameObject_previous != local_30_UnityEngine_GameObject || m_RegisteredForEvents == false )
          {
@@ -1134,7 +1134,7 @@ public class Debut : uScriptLogic
 	
 	void Relay_Stop_32()
 	{
-          logic_uScriptAct_PlaySound_audioClip_32 = ( AudioClip )Hallelujah;
+          logic_uScriptAct_PlaySound_audioClip_32 = Hallelujah;
           List<GameObject> logic_uScriptAct_PlaySound_target_32_list = new List<GameObject>();
          if ( local_30_UnityEngine_GameObject_previous != local_30_UnityEngine_GameObject || m_RegisteredForEvents == false )
          {
@@ -1279,7 +1279,7 @@ public class Debut : uScriptLogic
          logic_uScriptAct_Destroy_Target_44 = logic_uScriptAct_Destroy_Target_44_list.ToArray();
 				 logic_uScriptAct_Destroy_WaitOneTick_44 = logic_uScriptAct_Destroy_uScriptAct_Destroy_44.WaitOneTick( );
          bool logic_uScriptAct_Destroy_Out_44 = logic_uScriptAct_Destroy_uScriptAct_Destroy_44.Out;
-         if ( logic_uScriptAct_Destroy_WaitOneTick_44 && (bool)logic_uScriptAct_Destroy_Out_44 )
+         if ( logic_uScriptAct_Destroy_WaitOneTick_44 && logic_uScriptAct_Destroy_Out_44 )
          {
             Relay_In_48();
          }
@@ -1290,7 +1290,7 @@ public class Debut : uScriptLogic
    }
    void Relay_Play_47()
 	{
-          logic_uScriptAct_PlaySound_audioClip_47 = ( AudioClip )Found;
+          logic_uScriptAct_PlaySound_audioClip_47 = Found;
           List<GameObject> logic_uScriptAct_PlaySound_target_47_list = new List<GameObject>();
          if ( local_30_UnityEngine_GameObject_previous != local_30_UnityEngine_GameObject || m_RegisteredForEvents == false )
          {
@@ -1310,7 +1310,7 @@ public class Debut : uScriptLogic
 	}
    void Relay_UpdateVolume_47()
    {
-          logic_uScriptAct_PlaySound_audioClip_47 = ( AudioClip )Found;
+          logic_uScriptAct_PlaySound_audioClip_47 = Found;
           List<GameObject> logic_uScriptAct_PlaySound_target_47_list = new List<GameObject>();
          if ( local_30_UnityEngine_GameObject_previous != local_30_UnityEngine_GameObject || m_RegisteredForEvents == false )
          {
@@ -1329,7 +1329,7 @@ public class Debut : uScriptLogic
 	
    void Relay_Stop_47()
    {
-          logic_uScriptAct_PlaySound_audioClip_47 = ( AudioClip )Found;
+          logic_uScriptAct_PlaySound_audioClip_47 = Found;
           List<GameObject> logic_uScriptAct_PlaySound_target_47_list = new List<GameObject>();
          if ( local_30_UnityEngine_GameObject_previous != local_30_UnityEngine_GameObject || m_RegisteredForEvents == false )
          {

@@ -75,12 +75,12 @@ public class @JoueurMouvement : uScriptLogic
    public float UpDownSpeed = (float)0.05;
    //method nodes
    uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_0 = new uScriptAct_OnInputEventFilter( );
-   UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_0 = (UnityEngine.KeyCode)((int)UnityEngine.KeyCode.Z);
+   UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_0 = UnityEngine.KeyCode.Z;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_0 = (bool)true;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_0 = (bool)true;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_0 = (bool)true;
    uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_3 = new uScriptAct_OnInputEventFilter( );
-   UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_3 = (UnityEngine.KeyCode)((int)UnityEngine.KeyCode.Q);
+   UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_3 = UnityEngine.KeyCode.Q;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_3 = (bool)true;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_3 = (bool)true;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_3 = (bool)true;
@@ -88,7 +88,7 @@ public class @JoueurMouvement : uScriptLogic
    /// <summary>
    /// D is the right key in both layouts.
    /// </summary>
-   UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_6 = (UnityEngine.KeyCode)((int)UnityEngine.KeyCode.D);
+   UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_6 = UnityEngine.KeyCode.D;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_6 = (bool)true;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_6 = (bool)true;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_6 = (bool)true;
@@ -96,7 +96,7 @@ public class @JoueurMouvement : uScriptLogic
    /// <summary>
    /// S is the back key in both layouts.
    /// </summary>
-   UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_8 = (UnityEngine.KeyCode)((int)UnityEngine.KeyCode.S);
+   UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_8 = UnityEngine.KeyCode.S;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_8 = (bool)true;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_8 = (bool)true;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_8 = (bool)true;
@@ -257,12 +257,12 @@ public class @JoueurMouvement : uScriptLogic
    System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_43 = (bool)true;
    System.Boolean logic_uScriptAct_ControlGameObjectMove_Out_43 = true;
    uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_108 = new uScriptAct_OnInputEventFilter( );
-   UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_108 = (UnityEngine.KeyCode)((int)UnityEngine.KeyCode.W);
+   UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_108 = UnityEngine.KeyCode.W;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_108 = (bool)true;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_108 = (bool)true;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_108 = (bool)true;
    uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_113 = new uScriptAct_OnInputEventFilter( );
-   UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_113 = (UnityEngine.KeyCode)((int)UnityEngine.KeyCode.A);
+   UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_113 = UnityEngine.KeyCode.A;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_113 = (bool)true;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_113 = (bool)true;
    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_113 = (bool)true;
@@ -272,7 +272,7 @@ public class @JoueurMouvement : uScriptLogic
    void SyncUnityHooks()
    {
       SyncEventListeners();
-      if ((UnityEngine.Object)local_17_UnityEngine_GameObject_previous != (UnityEngine.Object)local_17_UnityEngine_GameObject || (m_RegisteredForEvents == false))
+      if (local_17_UnityEngine_GameObject_previous != local_17_UnityEngine_GameObject || (m_RegisteredForEvents == false))
       {
          //if our game object reference has changed...
          local_17_UnityEngine_GameObject_previous = local_17_UnityEngine_GameObject;
@@ -361,7 +361,7 @@ public class @JoueurMouvement : uScriptLogic
    void RegisterForUnityHooks()
    {
       SyncEventListeners();
-      if ((UnityEngine.Object)local_17_UnityEngine_GameObject_previous != (UnityEngine.Object)local_17_UnityEngine_GameObject || (m_RegisteredForEvents == false))
+      if (local_17_UnityEngine_GameObject_previous != local_17_UnityEngine_GameObject || (m_RegisteredForEvents == false))
       {
          //if our game object reference has changed...
          local_17_UnityEngine_GameObject_previous = local_17_UnityEngine_GameObject;
@@ -849,7 +849,7 @@ public class @JoueurMouvement : uScriptLogic
     void Relay_OnEnterCollision_18()
    {
       local_17_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_18;
-      if ((UnityEngine.Object)local_17_UnityEngine_GameObject_previous != (UnityEngine.Object)local_17_UnityEngine_GameObject || (m_RegisteredForEvents == false))
+      if (local_17_UnityEngine_GameObject_previous != local_17_UnityEngine_GameObject || (m_RegisteredForEvents == false))
       {
          //if our game object reference has changed...
          local_17_UnityEngine_GameObject_previous = local_17_UnityEngine_GameObject;
@@ -863,7 +863,7 @@ public class @JoueurMouvement : uScriptLogic
     void Relay_OnExitCollision_18()
    {
       local_17_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_18;
-      if ((UnityEngine.Object)local_17_UnityEngine_GameObject_previous != (UnityEngine.Object)local_17_UnityEngine_GameObject || (m_RegisteredForEvents == false))
+      if (local_17_UnityEngine_GameObject_previous != local_17_UnityEngine_GameObject || (m_RegisteredForEvents == false))
       {
          //if our game object reference has changed...
          local_17_UnityEngine_GameObject_previous = local_17_UnityEngine_GameObject;
@@ -877,7 +877,7 @@ public class @JoueurMouvement : uScriptLogic
     void Relay_WhileInsideCollision_18()
    {
       local_17_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_18;
-      if ((UnityEngine.Object)local_17_UnityEngine_GameObject_previous != (UnityEngine.Object)local_17_UnityEngine_GameObject || (m_RegisteredForEvents == false))
+      if (local_17_UnityEngine_GameObject_previous != local_17_UnityEngine_GameObject || (m_RegisteredForEvents == false))
       {
          //if our game object reference has changed...
          local_17_UnityEngine_GameObject_previous = local_17_UnityEngine_GameObject;

@@ -119,7 +119,7 @@ public class test : uScriptLogic
 	/// Space is polled through the OnUpdate_0 chain on each update, not through the input KeyEvent.
 	/// Only the KeyDown output is followed.
 	/// </summary>
-	UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_2 = (UnityEngine.KeyCode)(UnityEngine.KeyCode.Space);
+	UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_2 = UnityEngine.KeyCode.Space;
 	bool logic_uScriptAct_OnInputEventFilter_KeyDown_2 = (bool)true;
 	bool logic_uScriptAct_OnInputEventFilter_KeyHeld_2 = (bool)true;
 	bool logic_uScriptAct_OnInputEventFilter_KeyUp_2 = (bool)true;
@@ -210,7 +210,7 @@ public class test : uScriptLogic
 	/// S drives crouching. KeyDown turns the collider off and KeyUp turns it back on; held frames
 	/// do nothing.
 	/// </summary>
-	UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_33 = (UnityEngine.KeyCode)(UnityEngine.KeyCode.S);
+	UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_33 = UnityEngine.KeyCode.S;
 	bool logic_uScriptAct_OnInputEventFilter_KeyDown_33 = (bool)true;
 	bool logic_uScriptAct_OnInputEventFilter_KeyHeld_33 = (bool)true;
 	bool logic_uScriptAct_OnInputEventFilter_KeyUp_33 = (bool)true;
@@ -292,7 +292,7 @@ public class test : uScriptLogic
 	/// <summary>
 	/// E requests a throw. Only KeyDown is followed, and nothing happens unless canthrow is true.
 	/// </summary>
-	UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_72 = (UnityEngine.KeyCode)(UnityEngine.KeyCode.E);
+	UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_72 = UnityEngine.KeyCode.E;
 	bool logic_uScriptAct_OnInputEventFilter_KeyDown_72 = (bool)true;
 	bool logic_uScriptAct_OnInputEventFilter_KeyHeld_72 = (bool)true;
 	bool logic_uScriptAct_OnInputEventFilter_KeyUp_72 = (bool)true;
@@ -1040,33 +1040,33 @@ public class test : uScriptLogic
 	private void Instance_OnEnterCollision_3(object o, uScript_Collision.CollisionEventArgs e)
 	{
 		event_UnityEngine_GameObject_RelativeVelocity_3 = (UnityEngine.Vector3)e.RelativeVelocity;
-		event_UnityEngine_GameObject_RigidBody_3 = (UnityEngine.Rigidbody)e.RigidBody;
-		event_UnityEngine_GameObject_Collider_3 = (UnityEngine.Collider)e.Collider;
-		event_UnityEngine_GameObject_Transform_3 = (UnityEngine.Transform)e.Transform;
+		event_UnityEngine_GameObject_RigidBody_3 = e.RigidBody;
+		event_UnityEngine_GameObject_Collider_3 = e.Collider;
+		event_UnityEngine_GameObject_Transform_3 = e.Transform;
 		event_UnityEngine_GameObject_Contacts_3 = (UnityEngine.ContactPoint[])e.Contacts;
-		event_UnityEngine_GameObject_GameObject_3 = (UnityEngine.GameObject)e.GameObject;
+		event_UnityEngine_GameObject_GameObject_3 = e.GameObject;
 		Relay_OnEnterCollision_3();
 	}
 
 	private void Instance_OnExitCollision_3(object o, uScript_Collision.CollisionEventArgs e)
 	{
 		event_UnityEngine_GameObject_RelativeVelocity_3 = (UnityEngine.Vector3)e.RelativeVelocity;
-		event_UnityEngine_GameObject_RigidBody_3 = (UnityEngine.Rigidbody)e.RigidBody;
-		event_UnityEngine_GameObject_Collider_3 = (UnityEngine.Collider)e.Collider;
-		event_UnityEngine_GameObject_Transform_3 = (UnityEngine.Transform)e.Transform;
+		event_UnityEngine_GameObject_RigidBody_3 = e.RigidBody;
+		event_UnityEngine_GameObject_Collider_3 = e.Collider;
+		event_UnityEngine_GameObject_Transform_3 = e.Transform;
 		event_UnityEngine_GameObject_Contacts_3 = (UnityEngine.ContactPoint[])e.Contacts;
-		event_UnityEngine_GameObject_GameObject_3 = (UnityEngine.GameObject)e.GameObject;
+		event_UnityEngine_GameObject_GameObject_3 = e.GameObject;
 		Relay_OnExitCollision_3();
 	}
 
 	private void Instance_WhileInsideCollision_3(object o, uScript_Collision.CollisionEventArgs e)
 	{
 		event_UnityEngine_GameObject_RelativeVelocity_3 = (UnityEngine.Vector3)e.RelativeVelocity;
-		event_UnityEngine_GameObject_RigidBody_3 = (UnityEngine.Rigidbody)e.RigidBody;
-		event_UnityEngine_GameObject_Collider_3 = (UnityEngine.Collider)e.Collider;
-		event_UnityEngine_GameObject_Transform_3 = (UnityEngine.Transform)e.Transform;
+		event_UnityEngine_GameObject_RigidBody_3 = e.RigidBody;
+		event_UnityEngine_GameObject_Collider_3 = e.Collider;
+		event_UnityEngine_GameObject_Transform_3 = e.Transform;
 		event_UnityEngine_GameObject_Contacts_3 = (UnityEngine.ContactPoint[])e.Contacts;
-		event_UnityEngine_GameObject_GameObject_3 = (UnityEngine.GameObject)e.GameObject;
+		event_UnityEngine_GameObject_GameObject_3 = e.GameObject;
 		Relay_WhileInsideCollision_3();
 	}
 
@@ -1097,19 +1097,19 @@ public class test : uScriptLogic
 
 	private void Instance_OnEnterTrigger_46(object o, uScript_Triggers.TriggerEventArgs e)
 	{
-		event_UnityEngine_GameObject_GameObject_46 = (UnityEngine.GameObject)e.GameObject;
+		event_UnityEngine_GameObject_GameObject_46 = e.GameObject;
 		Relay_OnEnterTrigger_46();
 	}
 
 	private void Instance_OnExitTrigger_46(object o, uScript_Triggers.TriggerEventArgs e)
 	{
-		event_UnityEngine_GameObject_GameObject_46 = (UnityEngine.GameObject)e.GameObject;
+		event_UnityEngine_GameObject_GameObject_46 = e.GameObject;
 		Relay_OnExitTrigger_46();
 	}
 
 	private void Instance_WhileInsideTrigger_46(object o, uScript_Triggers.TriggerEventArgs e)
 	{
-		event_UnityEngine_GameObject_GameObject_46 = (UnityEngine.GameObject)e.GameObject;
+		event_UnityEngine_GameObject_GameObject_46 = e.GameObject;
 		Relay_WhileInsideTrigger_46();
 	}
 
@@ -1150,19 +1150,19 @@ public class test : uScriptLogic
 
 	private void Instance_OnEnterTrigger_79(object o, uScript_Triggers.TriggerEventArgs e)
 	{
-		event_UnityEngine_GameObject_GameObject_79 = (UnityEngine.GameObject)e.GameObject;
+		event_UnityEngine_GameObject_GameObject_79 = e.GameObject;
 		Relay_OnEnterTrigger_79();
 	}
 
 	private void Instance_OnExitTrigger_79(object o, uScript_Triggers.TriggerEventArgs e)
 	{
-		event_UnityEngine_GameObject_GameObject_79 = (UnityEngine.GameObject)e.GameObject;
+		event_UnityEngine_GameObject_GameObject_79 = e.GameObject;
 		Relay_OnExitTrigger_79();
 	}
 
 	private void Instance_WhileInsideTrigger_79(object o, uScript_Triggers.TriggerEventArgs e)
 	{
-		event_UnityEngine_GameObject_GameObject_79 = (UnityEngine.GameObject)e.GameObject;
+		event_UnityEngine_GameObject_GameObject_79 = e.GameObject;
 		Relay_WhileInsideTrigger_79();
 	}
 
@@ -1187,7 +1187,7 @@ public class test : uScriptLogic
 	/// </summary>
 	void uScriptAct_SpawnPrefabAtLocation_FinishedSpawning_73(object o, System.EventArgs e)
 	{
-		local_78_UnityEngine_GameObject =  (UnityEngine.GameObject)logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_73;
+		local_78_UnityEngine_GameObject =  logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_73;
 		if((local_78_UnityEngine_GameObject_previous != local_78_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
 		{
 			local_78_UnityEngine_GameObject_previous = local_78_UnityEngine_GameObject;
@@ -1265,13 +1265,13 @@ public class test : uScriptLogic
 	void Relay_True_4()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_4.True(out logic_uScriptAct_SetBool_Target_4);
-		local_jump_System_Boolean =  (System.Boolean)logic_uScriptAct_SetBool_Target_4;
+		local_jump_System_Boolean =  logic_uScriptAct_SetBool_Target_4;
 	}
 
 	void Relay_False_4()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_4.False(out logic_uScriptAct_SetBool_Target_4);
-		local_jump_System_Boolean =  (System.Boolean)logic_uScriptAct_SetBool_Target_4;
+		local_jump_System_Boolean =  logic_uScriptAct_SetBool_Target_4;
 	}
 
 	/// <summary>
@@ -1282,7 +1282,7 @@ public class test : uScriptLogic
 	/// </summary>
 	void Relay_In_5()
 	{
-		logic_uScriptCon_CompareBool_Bool_5 = (System.Boolean)(System.Boolean)local_jump_System_Boolean;
+		logic_uScriptCon_CompareBool_Bool_5 = local_jump_System_Boolean;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.In(logic_uScriptCon_CompareBool_Bool_5);
 		{
 			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.True;
@@ -1303,13 +1303,13 @@ public class test : uScriptLogic
 	void Relay_True_6()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_6.True(out logic_uScriptAct_SetBool_Target_6);
-		local_jump_System_Boolean =  (System.Boolean)logic_uScriptAct_SetBool_Target_6;
+		local_jump_System_Boolean =  logic_uScriptAct_SetBool_Target_6;
 	}
 
 	void Relay_False_6()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_6.False(out logic_uScriptAct_SetBool_Target_6);
-		local_jump_System_Boolean =  (System.Boolean)logic_uScriptAct_SetBool_Target_6;
+		local_jump_System_Boolean =  logic_uScriptAct_SetBool_Target_6;
 	}
 
 	/// <summary>
@@ -1332,13 +1332,13 @@ public class test : uScriptLogic
 	void Relay_True_14()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_14.True(out logic_uScriptAct_SetBool_Target_14);
-		local_doublejump_System_Boolean =  (System.Boolean)logic_uScriptAct_SetBool_Target_14;
+		local_doublejump_System_Boolean =  logic_uScriptAct_SetBool_Target_14;
 	}
 
 	void Relay_False_14()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_14.False(out logic_uScriptAct_SetBool_Target_14);
-		local_doublejump_System_Boolean =  (System.Boolean)logic_uScriptAct_SetBool_Target_14;
+		local_doublejump_System_Boolean =  logic_uScriptAct_SetBool_Target_14;
 	}
 
 	/// <summary>
@@ -1347,7 +1347,7 @@ public class test : uScriptLogic
 	/// </summary>
 	void Relay_In_16()
 	{
-		logic_uScriptCon_CompareBool_Bool_16 = (System.Boolean)(System.Boolean)local_doublejump_System_Boolean;
+		logic_uScriptCon_CompareBool_Bool_16 = local_doublejump_System_Boolean;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_16.In(logic_uScriptCon_CompareBool_Bool_16);
 		{
 			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_16.False;
@@ -1361,13 +1361,13 @@ public class test : uScriptLogic
 	void Relay_True_18()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_18.True(out logic_uScriptAct_SetBool_Target_18);
-		local_doublejump_System_Boolean =  (System.Boolean)logic_uScriptAct_SetBool_Target_18;
+		local_doublejump_System_Boolean =  logic_uScriptAct_SetBool_Target_18;
 	}
 
 	void Relay_False_18()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_18.False(out logic_uScriptAct_SetBool_Target_18);
-		local_doublejump_System_Boolean =  (System.Boolean)logic_uScriptAct_SetBool_Target_18;
+		local_doublejump_System_Boolean =  logic_uScriptAct_SetBool_Target_18;
 	}
 
 	/// <summary>
@@ -1377,7 +1377,7 @@ public class test : uScriptLogic
 	void Relay_True_20()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_20.True(out logic_uScriptAct_SetBool_Target_20);
-		local_jump_System_Boolean =  (System.Boolean)logic_uScriptAct_SetBool_Target_20;
+		local_jump_System_Boolean =  logic_uScriptAct_SetBool_Target_20;
 		{
 			bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_20.Out;
 			if(test == true)
@@ -1390,7 +1390,7 @@ public class test : uScriptLogic
 	void Relay_False_20()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_20.False(out logic_uScriptAct_SetBool_Target_20);
-		local_jump_System_Boolean =  (System.Boolean)logic_uScriptAct_SetBool_Target_20;
+		local_jump_System_Boolean =  logic_uScriptAct_SetBool_Target_20;
 		{
 			bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_20.Out;
 			if(test == true)
@@ -1403,13 +1403,13 @@ public class test : uScriptLogic
 	void Relay_True_23()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_23.True(out logic_uScriptAct_SetBool_Target_23);
-		local_doublejump_System_Boolean =  (System.Boolean)logic_uScriptAct_SetBool_Target_23;
+		local_doublejump_System_Boolean =  logic_uScriptAct_SetBool_Target_23;
 	}
 
 	void Relay_False_23()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_23.False(out logic_uScriptAct_SetBool_Target_23);
-		local_doublejump_System_Boolean =  (System.Boolean)logic_uScriptAct_SetBool_Target_23;
+		local_doublejump_System_Boolean =  logic_uScriptAct_SetBool_Target_23;
 	}
 
 	/// <summary>
@@ -1425,13 +1425,13 @@ public class test : uScriptLogic
 	void Relay_True_29()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_29.True(out logic_uScriptAct_SetBool_Target_29);
-		local_doublejump_System_Boolean =  (System.Boolean)logic_uScriptAct_SetBool_Target_29;
+		local_doublejump_System_Boolean =  logic_uScriptAct_SetBool_Target_29;
 	}
 
 	void Relay_False_29()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_29.False(out logic_uScriptAct_SetBool_Target_29);
-		local_doublejump_System_Boolean =  (System.Boolean)logic_uScriptAct_SetBool_Target_29;
+		local_doublejump_System_Boolean =  logic_uScriptAct_SetBool_Target_29;
 	}
 
 	/// <summary>
@@ -1543,13 +1543,13 @@ public class test : uScriptLogic
 	void Relay_True_37()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_37.True(out logic_uScriptAct_SetBool_Target_37);
-		Grounded =  (System.Boolean)logic_uScriptAct_SetBool_Target_37;
+		Grounded =  logic_uScriptAct_SetBool_Target_37;
 	}
 
 	void Relay_False_37()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_37.False(out logic_uScriptAct_SetBool_Target_37);
-		Grounded =  (System.Boolean)logic_uScriptAct_SetBool_Target_37;
+		Grounded =  logic_uScriptAct_SetBool_Target_37;
 	}
 
 	void Relay_OnUpdate_39()
@@ -1571,7 +1571,7 @@ public class test : uScriptLogic
 
 	void Relay_In_40()
 	{
-		logic_uScriptCon_CompareBool_Bool_40 = (System.Boolean)(System.Boolean)Grounded;
+		logic_uScriptCon_CompareBool_Bool_40 = Grounded;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_40.In(logic_uScriptCon_CompareBool_Bool_40);
 		{
 			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_40.True;
@@ -1665,7 +1665,7 @@ public class test : uScriptLogic
 	/// </summary>
 	void Relay_In_48()
 	{
-		logic_uScriptCon_CompareBool_Bool_48 = (System.Boolean)(System.Boolean)Grounded;
+		logic_uScriptCon_CompareBool_Bool_48 = Grounded;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_48.In(logic_uScriptCon_CompareBool_Bool_48);
 		{
 			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_48.True;
@@ -1751,7 +1751,7 @@ public class test : uScriptLogic
 	/// </summary>
 	void Relay_In_61()
 	{
-		logic_uScriptCon_CompareBool_Bool_61 = (System.Boolean)(System.Boolean)boolcombat;
+		logic_uScriptCon_CompareBool_Bool_61 = boolcombat;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_61.In(logic_uScriptCon_CompareBool_Bool_61);
 		{
 			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_61.True;
@@ -1794,13 +1794,13 @@ public class test : uScriptLogic
 	void Relay_True_71()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_71.True(out logic_uScriptAct_SetBool_Target_71);
-		boolcombat =  (System.Boolean)logic_uScriptAct_SetBool_Target_71;
+		boolcombat =  logic_uScriptAct_SetBool_Target_71;
 	}
 
 	void Relay_False_71()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_71.False(out logic_uScriptAct_SetBool_Target_71);
-		boolcombat =  (System.Boolean)logic_uScriptAct_SetBool_Target_71;
+		boolcombat =  logic_uScriptAct_SetBool_Target_71;
 	}
 
 	/// <summary>
@@ -1830,7 +1830,7 @@ public class test : uScriptLogic
 	{
 		logic_uScriptAct_SpawnPrefabAtLocation_SpawnPosition_73 = local_77_UnityEngine_Vector3;
 		logic_uScriptAct_SpawnPrefabAtLocation_uScriptAct_SpawnPrefabAtLocation_73.In(logic_uScriptAct_SpawnPrefabAtLocation_PrefabName_73, logic_uScriptAct_SpawnPrefabAtLocation_ResourcePath_73, logic_uScriptAct_SpawnPrefabAtLocation_SpawnPosition_73, logic_uScriptAct_SpawnPrefabAtLocation_SpawnRotation_73, logic_uScriptAct_SpawnPrefabAtLocation_SpawnedName_73, out logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_73, out logic_uScriptAct_SpawnPrefabAtLocation_SpawnedInstancedID_73);
-		local_78_UnityEngine_GameObject =  (UnityEngine.GameObject)logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_73;
+		local_78_UnityEngine_GameObject =  logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_73;
 		if((local_78_UnityEngine_GameObject_previous != local_78_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
 		{
 			local_78_UnityEngine_GameObject_previous = local_78_UnityEngine_GameObject;
@@ -1913,7 +1913,7 @@ public class test : uScriptLogic
 		{
 			local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
 		}
-		logic_uScriptCon_GameObjectHasTag_GameObject_81 = (UnityEngine.GameObject)(UnityEngine.GameObject)local_82_UnityEngine_GameObject;
+		logic_uScriptCon_GameObjectHasTag_GameObject_81 = local_82_UnityEngine_GameObject;
 		logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_81.In(logic_uScriptCon_GameObjectHasTag_GameObject_81, logic_uScriptCon_GameObjectHasTag_Tag_81);
 		{
 			bool test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_81.HasTag;
@@ -1927,37 +1927,37 @@ public class test : uScriptLogic
 	void Relay_True_83()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_83.True(out logic_uScriptAct_SetBool_Target_83);
-		canthrow =  (System.Boolean)logic_uScriptAct_SetBool_Target_83;
+		canthrow =  logic_uScriptAct_SetBool_Target_83;
 	}
 
 	void Relay_False_83()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_83.False(out logic_uScriptAct_SetBool_Target_83);
-		canthrow =  (System.Boolean)logic_uScriptAct_SetBool_Target_83;
+		canthrow =  logic_uScriptAct_SetBool_Target_83;
 	}
 
 	void Relay_True_85()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_85.True(out logic_uScriptAct_SetBool_Target_85);
-		canthrow =  (System.Boolean)logic_uScriptAct_SetBool_Target_85;
+		canthrow =  logic_uScriptAct_SetBool_Target_85;
 	}
 
 	void Relay_False_85()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_85.False(out logic_uScriptAct_SetBool_Target_85);
-		canthrow =  (System.Boolean)logic_uScriptAct_SetBool_Target_85;
+		canthrow =  logic_uScriptAct_SetBool_Target_85;
 	}
 
 	void Relay_True_87()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_87.True(out logic_uScriptAct_SetBool_Target_87);
-		canthrow =  (System.Boolean)logic_uScriptAct_SetBool_Target_87;
+		canthrow =  logic_uScriptAct_SetBool_Target_87;
 	}
 
 	void Relay_False_87()
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_87.False(out logic_uScriptAct_SetBool_Target_87);
-		canthrow =  (System.Boolean)logic_uScriptAct_SetBool_Target_87;
+		canthrow =  logic_uScriptAct_SetBool_Target_87;
 	}
 
 	/// <summary>
@@ -1965,7 +1965,7 @@ public class test : uScriptLogic
 	/// </summary>
 	void Relay_In_90()
 	{
-		logic_uScriptCon_CompareBool_Bool_90 = (System.Boolean)(System.Boolean)canthrow;
+		logic_uScriptCon_CompareBool_Bool_90 = canthrow;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_90.In(logic_uScriptCon_CompareBool_Bool_90);
 		{
 			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_90.True;
@@ -1982,7 +1982,7 @@ public class test : uScriptLogic
 		{
 			local_92_UnityEngine_GameObject_previous = local_92_UnityEngine_GameObject;
 		}
-		logic_uScriptCon_GameObjectHasTag_GameObject_91 = (UnityEngine.GameObject)(UnityEngine.GameObject)local_92_UnityEngine_GameObject;
+		logic_uScriptCon_GameObjectHasTag_GameObject_91 = local_92_UnityEngine_GameObject;
 		logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_91.In(logic_uScriptCon_GameObjectHasTag_GameObject_91, logic_uScriptCon_GameObjectHasTag_Tag_91);
 		{
 			bool test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_91.MissingTags;
@@ -1999,7 +1999,7 @@ public class test : uScriptLogic
 		{
 			local_92_UnityEngine_GameObject_previous = local_92_UnityEngine_GameObject;
 		}
-		logic_uScriptCon_GameObjectHasTag_GameObject_182 = (UnityEngine.GameObject)(UnityEngine.GameObject)local_92_UnityEngine_GameObject;
+		logic_uScriptCon_GameObjectHasTag_GameObject_182 = local_92_UnityEngine_GameObject;
 		logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_182.In(logic_uScriptCon_GameObjectHasTag_GameObject_182, logic_uScriptCon_GameObjectHasTag_Tag_182);
 		{
 			bool test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_182.MissingTags;

@@ -25,23 +25,23 @@ public class Debut : uScriptLogic
    private Camera local_40_UnityEngine_Camera = default(Camera);
    private GameObject local_45_UnityEngine_GameObject = default(GameObject);
    private GameObject local_45_UnityEngine_GameObject_previous = default(GameObject);
-   private int local_52_System_Int32 = (int)0;
+   private int local_52_System_Int32 = 0;
    private GameObject local_55_UnityEngine_GameObject = default(GameObject);
    private GameObject local_55_UnityEngine_GameObject_previous = default(GameObject);
    /// <summary>
    /// The four once-only flags. uScriptStart sets them false, and each is set true right after its
    /// text is shown or its sound starts.
    /// </summary>
-   private bool local_soundplayed_System_Boolean = (bool)false;
-   private bool local_Transitiondeux_System_Boolean = (bool)false;
-   private bool local_Transitiontrois_System_Boolean = (bool)false;
-   private bool local_Transitionune_System_Boolean = (bool)false;
+   private bool local_soundplayed_System_Boolean = false;
+   private bool local_Transitiondeux_System_Boolean = false;
+   private bool local_Transitiontrois_System_Boolean = false;
+   private bool local_Transitionune_System_Boolean = false;
    /// <summary>
    /// Serialized inspector values, 0 unless set there. They are passed as the volume of Hallelujah
    /// and Found.
    /// </summary>
-   public float Volume1 = (float)0;
-   public float Volume2 = (float)0;
+   public float Volume1 = 0f;
+   public float Volume2 = 0f;
    private GameObject owner_Connection_2 = default(GameObject);
    private GameObject owner_Connection_59 = default(GameObject);
    private uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_0 = new uScriptCon_GameObjectHasTag();
@@ -51,193 +51,193 @@ public class Debut : uScriptLogic
    /// against the parent itself.
    /// </summary>
    string[] logic_uScriptCon_GameObjectHasTag_Tag_0 = {"Transition1"};
-   bool logic_uScriptCon_GameObjectHasTag_HasAllTags_0 = (bool)true;
-   bool logic_uScriptCon_GameObjectHasTag_HasTag_0 = (bool)true;
-   bool logic_uScriptCon_GameObjectHasTag_MissingTags_0 = (bool)true;
+   bool logic_uScriptCon_GameObjectHasTag_HasAllTags_0 = true;
+   bool logic_uScriptCon_GameObjectHasTag_HasTag_0 = true;
+   bool logic_uScriptCon_GameObjectHasTag_MissingTags_0 = true;
    private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_4 = new uScriptAct_SetString( );
    string logic_uScriptAct_SetString_Value_4 = "Good ! Now move toward the stairs at your right";
-   bool logic_uScriptAct_SetString_ToUpperCase_4 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_4 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_4 = (bool)false;
-   bool logic_uScriptAct_SetString_Out_4 = (bool)true;
+   bool logic_uScriptAct_SetString_ToUpperCase_4 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_4 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_4 = false;
+   bool logic_uScriptAct_SetString_Out_4 = true;
    string logic_uScriptAct_SetString_Target_4 = default(string);
    private uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_6 = new uScriptCon_GameObjectHasTag();
    GameObject logic_uScriptCon_GameObjectHasTag_GameObject_6 = default(GameObject);
    string[] logic_uScriptCon_GameObjectHasTag_Tag_6 = {"Transition2"};
-   bool logic_uScriptCon_GameObjectHasTag_HasAllTags_6 = (bool)true;
-   bool logic_uScriptCon_GameObjectHasTag_HasTag_6 = (bool)true;
-   bool logic_uScriptCon_GameObjectHasTag_MissingTags_6 = (bool)true;
+   bool logic_uScriptCon_GameObjectHasTag_HasAllTags_6 = true;
+   bool logic_uScriptCon_GameObjectHasTag_HasTag_6 = true;
+   bool logic_uScriptCon_GameObjectHasTag_MissingTags_6 = true;
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_7 = new uScriptAct_SetBool( );
-   bool logic_uScriptAct_SetBool_Out_7 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetTrue_7 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_7 = (bool)true;
+   bool logic_uScriptAct_SetBool_Out_7 = true;
+   bool logic_uScriptAct_SetBool_SetTrue_7 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_7 = true;
    bool logic_uScriptAct_SetBool_Target_7 = new bool();
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_9 = new uScriptCon_CompareBool();
-   bool logic_uScriptCon_CompareBool_Bool_9 = (bool)false;
-   bool logic_uScriptCon_CompareBool_True_9 = (bool)true;
-   bool logic_uScriptCon_CompareBool_False_9 = (bool)true;
+   bool logic_uScriptCon_CompareBool_Bool_9 = false;
+   bool logic_uScriptCon_CompareBool_True_9 = true;
+   bool logic_uScriptCon_CompareBool_False_9 = true;
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_11 = new uScriptAct_SetBool( );
-   bool logic_uScriptAct_SetBool_Out_11 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetTrue_11 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_11 = (bool)true;
+   bool logic_uScriptAct_SetBool_Out_11 = true;
+   bool logic_uScriptAct_SetBool_SetTrue_11 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_11 = true;
    bool logic_uScriptAct_SetBool_Target_11 = new bool();
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_13 = new uScriptAct_SetBool( );
-   bool logic_uScriptAct_SetBool_Out_13 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetTrue_13 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_13 = (bool)true;
+   bool logic_uScriptAct_SetBool_Out_13 = true;
+   bool logic_uScriptAct_SetBool_SetTrue_13 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_13 = true;
    bool logic_uScriptAct_SetBool_Target_13 = new bool();
    private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_15 = new uScriptAct_SetString( );
    string logic_uScriptAct_SetString_Value_15 = "And on your left, the kitchen, yay";
-   bool logic_uScriptAct_SetString_ToUpperCase_15 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_15 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_15 = (bool)false;
-   bool logic_uScriptAct_SetString_Out_15 = (bool)true;
+   bool logic_uScriptAct_SetString_ToUpperCase_15 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_15 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_15 = false;
+   bool logic_uScriptAct_SetString_Out_15 = true;
    string logic_uScriptAct_SetString_Target_15 = default(string);
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_16 = new uScriptCon_CompareBool();
-   bool logic_uScriptCon_CompareBool_Bool_16 = (bool)false;
-   bool logic_uScriptCon_CompareBool_True_16 = (bool)true;
-   bool logic_uScriptCon_CompareBool_False_16 = (bool)true;
+   bool logic_uScriptCon_CompareBool_Bool_16 = false;
+   bool logic_uScriptCon_CompareBool_True_16 = true;
+   bool logic_uScriptCon_CompareBool_False_16 = true;
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_17 = new uScriptAct_SetBool( );
-   bool logic_uScriptAct_SetBool_Out_17 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetTrue_17 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_17 = (bool)true;
+   bool logic_uScriptAct_SetBool_Out_17 = true;
+   bool logic_uScriptAct_SetBool_SetTrue_17 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_17 = true;
    bool logic_uScriptAct_SetBool_Target_17 = new bool();
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_20 = new uScriptAct_SetBool( );
-   bool logic_uScriptAct_SetBool_Out_20 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetTrue_20 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_20 = (bool)true;
+   bool logic_uScriptAct_SetBool_Out_20 = true;
+   bool logic_uScriptAct_SetBool_SetTrue_20 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_20 = true;
    bool logic_uScriptAct_SetBool_Target_20 = new bool();
    private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_23 = new uScriptAct_SetString( );
    string logic_uScriptAct_SetString_Value_23 = "Good god you made it , now why don't you make yourself a nice cup of coffee ";
-   bool logic_uScriptAct_SetString_ToUpperCase_23 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_23 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_23 = (bool)false;
-   bool logic_uScriptAct_SetString_Out_23 = (bool)true;
+   bool logic_uScriptAct_SetString_ToUpperCase_23 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_23 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_23 = false;
+   bool logic_uScriptAct_SetString_Out_23 = true;
    string logic_uScriptAct_SetString_Target_23 = default(string);
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_24 = new uScriptAct_SetBool( );
-   bool logic_uScriptAct_SetBool_Out_24 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetTrue_24 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_24 = (bool)true;
+   bool logic_uScriptAct_SetBool_Out_24 = true;
+   bool logic_uScriptAct_SetBool_SetTrue_24 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_24 = true;
    bool logic_uScriptAct_SetBool_Target_24 = new bool();
    private uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_26 = new uScriptCon_GameObjectHasTag();
    GameObject logic_uScriptCon_GameObjectHasTag_GameObject_26 = default(GameObject);
    string[] logic_uScriptCon_GameObjectHasTag_Tag_26 = {"Transition3"};
-   bool logic_uScriptCon_GameObjectHasTag_HasAllTags_26 = (bool)true;
-   bool logic_uScriptCon_GameObjectHasTag_HasTag_26 = (bool)true;
-   bool logic_uScriptCon_GameObjectHasTag_MissingTags_26 = (bool)true;
+   bool logic_uScriptCon_GameObjectHasTag_HasAllTags_26 = true;
+   bool logic_uScriptCon_GameObjectHasTag_HasTag_26 = true;
+   bool logic_uScriptCon_GameObjectHasTag_MissingTags_26 = true;
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_27 = new uScriptCon_CompareBool();
-   bool logic_uScriptCon_CompareBool_Bool_27 = (bool)false;
-   bool logic_uScriptCon_CompareBool_True_27 = (bool)true;
-   bool logic_uScriptCon_CompareBool_False_27 = (bool)true;
+   bool logic_uScriptCon_CompareBool_Bool_27 = false;
+   bool logic_uScriptCon_CompareBool_True_27 = true;
+   bool logic_uScriptCon_CompareBool_False_27 = true;
    private uScriptAct_GetGameObjectName logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_28 = new uScriptAct_GetGameObjectName( );
    GameObject logic_uScriptAct_GetGameObjectName_gameObject_28 = default(GameObject);
    string logic_uScriptAct_GetGameObjectName_name_28 = default(string);
-   bool logic_uScriptAct_GetGameObjectName_Out_28 = (bool)true;
+   bool logic_uScriptAct_GetGameObjectName_Out_28 = true;
    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_31 = new uScriptCon_CompareString();
    string logic_uScriptCon_CompareString_A_31 = string.Empty;
    string logic_uScriptCon_CompareString_B_31 = "cafemachine";
-   bool logic_uScriptCon_CompareString_Same_31 = (bool)true;
-   bool logic_uScriptCon_CompareString_Different_31 = (bool)true;
+   bool logic_uScriptCon_CompareString_Same_31 = true;
+   bool logic_uScriptCon_CompareString_Different_31 = true;
    private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_32 = new uScriptAct_PlaySound( );
    AudioClip logic_uScriptAct_PlaySound_audioClip_32 = default(AudioClip);
    GameObject[] logic_uScriptAct_PlaySound_target_32 = new GameObject[]{};
-   float logic_uScriptAct_PlaySound_volume_32 = (float)0;
-   bool logic_uScriptAct_PlaySound_loop_32 = (bool)false;
+   float logic_uScriptAct_PlaySound_volume_32 = 0f;
+   bool logic_uScriptAct_PlaySound_loop_32 = false;
    bool logic_uScriptAct_PlaySound_Out_32 = true;
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_34 = new uScriptAct_SetBool( );
-   bool logic_uScriptAct_SetBool_Out_34 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetTrue_34 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_34 = (bool)true;
+   bool logic_uScriptAct_SetBool_Out_34 = true;
+   bool logic_uScriptAct_SetBool_SetTrue_34 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_34 = true;
    bool logic_uScriptAct_SetBool_Target_34 = new bool();
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_37 = new uScriptAct_SetBool( );
-   bool logic_uScriptAct_SetBool_Out_37 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetTrue_37 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_37 = (bool)true;
+   bool logic_uScriptAct_SetBool_Out_37 = true;
+   bool logic_uScriptAct_SetBool_SetTrue_37 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_37 = true;
    bool logic_uScriptAct_SetBool_Target_37 = new bool();
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_38 = new uScriptCon_CompareBool();
-   bool logic_uScriptCon_CompareBool_Bool_38 = (bool)false;
-   bool logic_uScriptCon_CompareBool_True_38 = (bool)true;
-   bool logic_uScriptCon_CompareBool_False_38 = (bool)true;
+   bool logic_uScriptCon_CompareBool_Bool_38 = false;
+   bool logic_uScriptCon_CompareBool_True_38 = true;
+   bool logic_uScriptCon_CompareBool_False_38 = true;
    private uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_41 = new uScriptAct_OnInputEventFilter( );
    /// <summary>
    /// Left mouse button. Relay_In_41 follows only the KeyDown output, so holding or releasing the
    /// button does nothing.
    /// </summary>
    KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_41 = KeyCode.Mouse0;
-   bool logic_uScriptAct_OnInputEventFilter_KeyDown_41 = (bool)true;
-   bool logic_uScriptAct_OnInputEventFilter_KeyHeld_41 = (bool)true;
-   bool logic_uScriptAct_OnInputEventFilter_KeyUp_41 = (bool)true;
+   bool logic_uScriptAct_OnInputEventFilter_KeyDown_41 = true;
+   bool logic_uScriptAct_OnInputEventFilter_KeyHeld_41 = true;
+   bool logic_uScriptAct_OnInputEventFilter_KeyUp_41 = true;
    private uScriptAct_RaycastFromCursor logic_uScriptAct_RaycastFromCursor_uScriptAct_RaycastFromCursor_43 = new uScriptAct_RaycastFromCursor( );
    Camera logic_uScriptAct_RaycastFromCursor_Camera_43 = default(Camera);
-   float logic_uScriptAct_RaycastFromCursor_Distance_43 = (float)100;
+   float logic_uScriptAct_RaycastFromCursor_Distance_43 = 100f;
    /// <summary>
    /// A mask value of 1 has only bit 0 set, so only layer 0 is selected. The ray reaches at most
    /// 100 units, as set by Distance_43.
    /// </summary>
    LayerMask logic_uScriptAct_RaycastFromCursor_layerMask_43 = 1;
-   bool logic_uScriptAct_RaycastFromCursor_include_43 = (bool)true;
-   bool logic_uScriptAct_RaycastFromCursor_showRay_43 = (bool)true;
-   bool logic_uScriptAct_RaycastFromCursor_NotObstructed_43 = (bool)true;
-   bool logic_uScriptAct_RaycastFromCursor_Obstructed_43 = (bool)true;
+   bool logic_uScriptAct_RaycastFromCursor_include_43 = true;
+   bool logic_uScriptAct_RaycastFromCursor_showRay_43 = true;
+   bool logic_uScriptAct_RaycastFromCursor_NotObstructed_43 = true;
+   bool logic_uScriptAct_RaycastFromCursor_Obstructed_43 = true;
    GameObject logic_uScriptAct_RaycastFromCursor_HitObject_43 = default(GameObject);
-   float logic_uScriptAct_RaycastFromCursor_HitDistance_43 = (float)0;
+   float logic_uScriptAct_RaycastFromCursor_HitDistance_43 = 0f;
    Vector3 logic_uScriptAct_RaycastFromCursor_HitLocation_43 = new Vector3( );
    Vector3 logic_uScriptAct_RaycastFromCursor_HitNormal_43 = new Vector3( );
    private uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_44 = new uScriptAct_Destroy( );
    GameObject[] logic_uScriptAct_Destroy_Target_44 = new GameObject[]{};
-   float logic_uScriptAct_Destroy_DelayTime_44 = (float)0;
+   float logic_uScriptAct_Destroy_DelayTime_44 = 0f;
    bool logic_uScriptAct_Destroy_Out_44 = true;
-   bool logic_uScriptAct_Destroy_WaitOneTick_44 = (bool)false;
-   bool logic_uScriptAct_Destroy_ObjectsDestroyed_44 = (bool)true;
+   bool logic_uScriptAct_Destroy_WaitOneTick_44 = false;
+   bool logic_uScriptAct_Destroy_ObjectsDestroyed_44 = true;
    private uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_47 = new uScriptAct_PlaySound( );
    AudioClip logic_uScriptAct_PlaySound_audioClip_47 = default(AudioClip);
    GameObject[] logic_uScriptAct_PlaySound_target_47 = new GameObject[]{};
-   float logic_uScriptAct_PlaySound_volume_47 = (float)0;
-   bool logic_uScriptAct_PlaySound_loop_47 = (bool)false;
+   float logic_uScriptAct_PlaySound_volume_47 = 0f;
+   bool logic_uScriptAct_PlaySound_loop_47 = false;
    bool logic_uScriptAct_PlaySound_Out_47 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_48 = new uScriptAct_Delay( );
-   float logic_uScriptAct_Delay_Duration_48 = (float)1;
-   bool logic_uScriptAct_Delay_SingleFrame_48 = (bool)false;
+   float logic_uScriptAct_Delay_Duration_48 = 1f;
+   bool logic_uScriptAct_Delay_SingleFrame_48 = false;
    bool logic_uScriptAct_Delay_Immediate_48 = true;
-   bool logic_uScriptAct_Delay_AfterDelay_48 = (bool)true;
-   bool logic_uScriptAct_Delay_Stopped_48 = (bool)true;
-   bool logic_uScriptAct_Delay_DrivenDelay_48 = (bool)false;
+   bool logic_uScriptAct_Delay_AfterDelay_48 = true;
+   bool logic_uScriptAct_Delay_Stopped_48 = true;
+   bool logic_uScriptAct_Delay_DrivenDelay_48 = false;
    private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_49 = new uScriptAct_SetString( );
    string logic_uScriptAct_SetString_Value_49 = "!";
-   bool logic_uScriptAct_SetString_ToUpperCase_49 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_49 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_49 = (bool)false;
-   bool logic_uScriptAct_SetString_Out_49 = (bool)true;
+   bool logic_uScriptAct_SetString_ToUpperCase_49 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_49 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_49 = false;
+   bool logic_uScriptAct_SetString_Out_49 = true;
    string logic_uScriptAct_SetString_Target_49 = default(string);
    private uScriptAct_SetColor logic_uScriptAct_SetColor_uScriptAct_SetColor_50 = new uScriptAct_SetColor( );
    /// <summary>
    /// Opaque black (RGB 0, alpha 1), applied to the text after the final "!".
    /// </summary>
    Color logic_uScriptAct_SetColor_Value_50 = Color.black;
-   bool logic_uScriptAct_SetColor_Out_50 = (bool)true;
+   bool logic_uScriptAct_SetColor_Out_50 = true;
    Color logic_uScriptAct_SetColor_TargetColor_50 = new Color ();
    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_53 = new uScriptAct_SetInt( );
    int logic_uScriptAct_SetInt_Value_53 = default(int);
-   bool logic_uScriptAct_SetInt_Out_53 = (bool)true;
+   bool logic_uScriptAct_SetInt_Out_53 = true;
    int logic_uScriptAct_SetInt_Target_53 = new int();
    private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_54 = new uScriptAct_MoveToLocation( );
    GameObject[] logic_uScriptAct_MoveToLocation_targetArray_54 = new GameObject[]{};
    Vector3 logic_uScriptAct_MoveToLocation_location_54 = new Vector3( );
-   bool logic_uScriptAct_MoveToLocation_asOffset_54 = (bool)false;
-   float logic_uScriptAct_MoveToLocation_totalTime_54 = (float)0;
+   bool logic_uScriptAct_MoveToLocation_asOffset_54 = false;
+   float logic_uScriptAct_MoveToLocation_totalTime_54 = 0f;
    bool logic_uScriptAct_MoveToLocation_Out_54 = true;
-   bool logic_uScriptAct_MoveToLocation_Cancelled_54 = (bool)true;
+   bool logic_uScriptAct_MoveToLocation_Cancelled_54 = true;
    private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_58 = new uScriptAct_MoveToLocation( );
    GameObject[] logic_uScriptAct_MoveToLocation_targetArray_58 = new GameObject[]{};
    Vector3 logic_uScriptAct_MoveToLocation_location_58 = new Vector3( );
-   bool logic_uScriptAct_MoveToLocation_asOffset_58 = (bool)false;
-   float logic_uScriptAct_MoveToLocation_totalTime_58 = (float)0;
+   bool logic_uScriptAct_MoveToLocation_asOffset_58 = false;
+   float logic_uScriptAct_MoveToLocation_totalTime_58 = 0f;
    bool logic_uScriptAct_MoveToLocation_Out_58 = true;
-   bool logic_uScriptAct_MoveToLocation_Cancelled_58 = (bool)true;
+   bool logic_uScriptAct_MoveToLocation_Cancelled_58 = true;
    /// <summary>
    /// Copied onto the parent's uScript_Triggers every time the trigger events are hooked.
    /// </summary>
-   int event_UnityEngine_GameObject_TimesToTrigger_3 = (int)0;
+   int event_UnityEngine_GameObject_TimesToTrigger_3 = 0;
    GameObject event_UnityEngine_GameObject_GameObject_3 = default(GameObject);
    private GameObject event_UnityEngine_GameObject_Instance_5 = default(GameObject);
    private GameObject event_UnityEngine_GameObject_Instance_42 = default(GameObject);
@@ -702,7 +702,7 @@ public class Debut : uScriptLogic
         {
              return oCurrentComponent.fontSize;
 		}
-		return (int)0;
+		return 0;
 	}
 	
 	void property_fontSize_Detox_ScriptEditor_Parameter_fontSize_66_Set_Refresh()

@@ -35,10 +35,10 @@ public class Item : uScriptLogic
     public bool pickUp = false;
     private UnityEngine.GameObject owner_Connection_12 = null;
     //logic node property cache fields
-    private bool logic_uScriptCon_CompareBool_Bool_0 = (bool)false;
-    private bool logic_uScriptCon_CompareBool_Bool_3 = (bool)false;
+    private bool logic_uScriptCon_CompareBool_Bool_0 = false;
+    private bool logic_uScriptCon_CompareBool_Bool_3 = false;
     private UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_5;
-    private bool logic_uScriptAct_PlaySound_loop_5 = (bool)false;
+    private bool logic_uScriptAct_PlaySound_loop_5 = false;
     private UI logic_uScriptAct_dialog_d_8 = default(UI);
     private UnityEngine.GameObject logic_uScriptAct_GetGameObjectName_gameObject_10 = default(UnityEngine.GameObject);
     private string logic_uScriptAct_GetGameObjectName_name_10;
@@ -49,11 +49,11 @@ public class Item : uScriptLogic
     private float logic_uScriptAct_RaycastFromCursor_HitDistance_19;
     private Vector3 logic_uScriptAct_RaycastFromCursor_HitLocation_19;
     private Vector3 logic_uScriptAct_RaycastFromCursor_HitNormal_19;
-    private bool logic_uScriptCon_CompareBool_Bool_22 = (bool)false;
-    private bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_23 = (bool)false;
-    private bool logic_uScriptAct_GetPreferenceKeyBool_Value_23 = (bool)false;
+    private bool logic_uScriptCon_CompareBool_Bool_22 = false;
+    private bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_23 = false;
+    private bool logic_uScriptAct_GetPreferenceKeyBool_Value_23 = false;
     private UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_25 = default(UnityEngine.GameObject);
-    private bool logic_uScriptAct_GetPositionAndRotation_GetLocal_25 = (bool)false;
+    private bool logic_uScriptAct_GetPositionAndRotation_GetLocal_25 = false;
     private Vector3 logic_uScriptAct_GetPositionAndRotation_Position_25;
     private Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_25;
     private Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_25;
@@ -108,13 +108,13 @@ public class Item : uScriptLogic
     /// never hit and never reacts to a click.
     /// </summary>
     private UnityEngine.LayerMask logic_uScriptAct_RaycastFromCursor_layerMask_19 = 1;
-    private bool logic_uScriptAct_RaycastFromCursor_include_19 = (bool)true;
-    private bool logic_uScriptAct_RaycastFromCursor_showRay_19 = (bool)true;
+    private bool logic_uScriptAct_RaycastFromCursor_include_19 = true;
+    private bool logic_uScriptAct_RaycastFromCursor_showRay_19 = true;
     private bool logic_uScriptAct_RaycastFromCursor_NotObstructed_19 = true;
     private bool logic_uScriptAct_RaycastFromCursor_Obstructed_19 = true;
     private uScriptAct_SetPreferenceKeyBool logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_20 = new uScriptAct_SetPreferenceKeyBool( );
     private string logic_uScriptAct_SetPreferenceKeyBool_KeyName_20 = "Objetenmain";
-    private bool logic_uScriptAct_SetPreferenceKeyBool_Value_20 = (bool)true;
+    private bool logic_uScriptAct_SetPreferenceKeyBool_Value_20 = true;
     private bool logic_uScriptAct_SetPreferenceKeyBool_Out_20 = true;
     private uScriptAct_SetPreferenceKeyString logic_uScriptAct_SetPreferenceKeyString_uScriptAct_SetPreferenceKeyString_21 = new uScriptAct_SetPreferenceKeyString( );
     private string logic_uScriptAct_SetPreferenceKeyString_KeyName_21 = "Nomobjetenmain";

@@ -28,11 +28,11 @@ public class @JoueurMouvement : uScriptLogic
 
    UnityEngine.GameObject local_17_UnityEngine_GameObject = default(UnityEngine.GameObject);
    UnityEngine.GameObject local_17_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-   System.Single local_28_System_Single = (float)0.0;
-   UnityEngine.Vector3 local_27_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
-   System.Single local_31_System_Single = (float)0.0;
-   UnityEngine.Vector3 local_35_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
-   System.Single local_37_System_Single = (float)0.0;
+   System.Single local_28_System_Single = 0f;
+   UnityEngine.Vector3 local_27_UnityEngine_Vector3 = new Vector3( 0f, 0f, 0f );
+   System.Single local_31_System_Single = 0f;
+   UnityEngine.Vector3 local_35_UnityEngine_Vector3 = new Vector3( 0f, 0f, 0f );
+   System.Single local_37_System_Single = 0f;
 #pragma warning restore 0219, 0414
    /// <summary>
    /// All owner connections end up pointing at the same parent object. Each action node reads its
@@ -58,7 +58,7 @@ public class @JoueurMouvement : uScriptLogic
    UnityEngine.GameObject event_UnityEngine_GameObject_Instance_4 = default(UnityEngine.GameObject);
    UnityEngine.GameObject event_UnityEngine_GameObject_Instance_5 = default(UnityEngine.GameObject);
    UnityEngine.GameObject event_UnityEngine_GameObject_Instance_7 = default(UnityEngine.GameObject);
-   UnityEngine.Vector3 event_UnityEngine_GameObject_RelativeVelocity_18 = new Vector3( (float)0, (float)0, (float)0 );
+   UnityEngine.Vector3 event_UnityEngine_GameObject_RelativeVelocity_18 = new Vector3( 0f, 0f, 0f );
    UnityEngine.Rigidbody event_UnityEngine_GameObject_RigidBody_18 = default(UnityEngine.Rigidbody);
    UnityEngine.ContactPoint[] event_UnityEngine_GameObject_Contacts_18 = new UnityEngine.ContactPoint[0];
    UnityEngine.Collider event_UnityEngine_GameObject_Collider_18 = default(UnityEngine.Collider);
@@ -66,123 +66,123 @@ public class @JoueurMouvement : uScriptLogic
    UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_18 = default(UnityEngine.GameObject);
    UnityEngine.GameObject event_UnityEngine_GameObject_Instance_38 = default(UnityEngine.GameObject);
    //property nodes
-   public float RightLeftSpeed = (float)0.27;
+   public float RightLeftSpeed = 0.27f;
    /// <summary>
    /// Sideways keys use RightLeftSpeed and forward/back keys use this value. At the defaults,
    /// sideways is 0.27 / 0.05 = 5.4 times this speed. The move relays read both fields on every
    /// call, so a change made in the inspector applies from the next key event.
    /// </summary>
-   public float UpDownSpeed = (float)0.05;
+   public float UpDownSpeed = 0.05f;
    //method nodes
    uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_0 = new uScriptAct_OnInputEventFilter( );
    UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_0 = UnityEngine.KeyCode.Z;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_0 = (bool)true;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_0 = (bool)true;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_0 = (bool)true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_0 = true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_0 = true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_0 = true;
    uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_3 = new uScriptAct_OnInputEventFilter( );
    UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_3 = UnityEngine.KeyCode.Q;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_3 = (bool)true;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_3 = (bool)true;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_3 = (bool)true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_3 = true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_3 = true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_3 = true;
    uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_6 = new uScriptAct_OnInputEventFilter( );
    /// <summary>
    /// D is the right key in both layouts.
    /// </summary>
    UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_6 = UnityEngine.KeyCode.D;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_6 = (bool)true;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_6 = (bool)true;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_6 = (bool)true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_6 = true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_6 = true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_6 = true;
    uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_8 = new uScriptAct_OnInputEventFilter( );
    /// <summary>
    /// S is the back key in both layouts.
    /// </summary>
    UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_8 = UnityEngine.KeyCode.S;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_8 = (bool)true;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_8 = (bool)true;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_8 = (bool)true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_8 = true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_8 = true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_8 = true;
    uScriptAct_SetRigidbodyVelocity logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_9 = new uScriptAct_SetRigidbodyVelocity( );
    GameObject[] logic_uScriptAct_SetRigidbodyVelocity_Target_9 = new GameObject[]{};
    /// <summary>
    /// None of the five velocity nodes' vectors is written anywhere in this class, so they stay (0,
    /// 0, 0). Every call to them stops the target's rigidbody motion instead of pushing it.
    /// </summary>
-   UnityEngine.Vector3 logic_uScriptAct_SetRigidbodyVelocity_Velocity_9 = new Vector3( (float)0, (float)0, (float)0 );
-   System.Boolean logic_uScriptAct_SetRigidbodyVelocity_Out_9 = (bool)true;
+   UnityEngine.Vector3 logic_uScriptAct_SetRigidbodyVelocity_Velocity_9 = new Vector3( 0f, 0f, 0f );
+   System.Boolean logic_uScriptAct_SetRigidbodyVelocity_Out_9 = true;
    uScriptAct_SetRigidbodyVelocity logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_10 = new uScriptAct_SetRigidbodyVelocity( );
    GameObject[] logic_uScriptAct_SetRigidbodyVelocity_Target_10 = new GameObject[]{};
-   UnityEngine.Vector3 logic_uScriptAct_SetRigidbodyVelocity_Velocity_10 = new Vector3( (float)0, (float)0, (float)0 );
-   System.Boolean logic_uScriptAct_SetRigidbodyVelocity_Out_10 = (bool)true;
+   UnityEngine.Vector3 logic_uScriptAct_SetRigidbodyVelocity_Velocity_10 = new Vector3( 0f, 0f, 0f );
+   System.Boolean logic_uScriptAct_SetRigidbodyVelocity_Out_10 = true;
    uScriptAct_SetRigidbodyVelocity logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_12 = new uScriptAct_SetRigidbodyVelocity( );
    GameObject[] logic_uScriptAct_SetRigidbodyVelocity_Target_12 = new GameObject[]{};
-   UnityEngine.Vector3 logic_uScriptAct_SetRigidbodyVelocity_Velocity_12 = new Vector3( (float)0, (float)0, (float)0 );
-   System.Boolean logic_uScriptAct_SetRigidbodyVelocity_Out_12 = (bool)true;
+   UnityEngine.Vector3 logic_uScriptAct_SetRigidbodyVelocity_Velocity_12 = new Vector3( 0f, 0f, 0f );
+   System.Boolean logic_uScriptAct_SetRigidbodyVelocity_Out_12 = true;
    uScriptAct_SetRigidbodyVelocity logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_14 = new uScriptAct_SetRigidbodyVelocity( );
    GameObject[] logic_uScriptAct_SetRigidbodyVelocity_Target_14 = new GameObject[]{};
-   UnityEngine.Vector3 logic_uScriptAct_SetRigidbodyVelocity_Velocity_14 = new Vector3( (float)0, (float)0, (float)0 );
-   System.Boolean logic_uScriptAct_SetRigidbodyVelocity_Out_14 = (bool)true;
+   UnityEngine.Vector3 logic_uScriptAct_SetRigidbodyVelocity_Velocity_14 = new Vector3( 0f, 0f, 0f );
+   System.Boolean logic_uScriptAct_SetRigidbodyVelocity_Out_14 = true;
    uScriptAct_SetRigidbodyVelocity logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_19 = new uScriptAct_SetRigidbodyVelocity( );
    GameObject[] logic_uScriptAct_SetRigidbodyVelocity_Target_19 = new GameObject[]{};
-   UnityEngine.Vector3 logic_uScriptAct_SetRigidbodyVelocity_Velocity_19 = new Vector3( (float)0, (float)0, (float)0 );
-   System.Boolean logic_uScriptAct_SetRigidbodyVelocity_Out_19 = (bool)true;
+   UnityEngine.Vector3 logic_uScriptAct_SetRigidbodyVelocity_Velocity_19 = new Vector3( 0f, 0f, 0f );
+   System.Boolean logic_uScriptAct_SetRigidbodyVelocity_Out_19 = true;
    uScriptAct_SetGameObjectRotation logic_uScriptAct_SetGameObjectRotation_uScriptAct_SetGameObjectRotation_20 = new uScriptAct_SetGameObjectRotation( );
    GameObject[] logic_uScriptAct_SetGameObjectRotation_Target_20 = new GameObject[]{};
-   System.Single logic_uScriptAct_SetGameObjectRotation_XDegrees_20 = (float)0;
+   System.Single logic_uScriptAct_SetGameObjectRotation_XDegrees_20 = 0f;
    /// <summary>
    /// Facing for D is Y 90. No axis is ignored, so X and Z are set to 0 as well.
    /// </summary>
-   System.Single logic_uScriptAct_SetGameObjectRotation_YDegrees_20 = (float)90;
-   System.Single logic_uScriptAct_SetGameObjectRotation_ZDegrees_20 = (float)0;
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreX_20 = (bool)false;
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreY_20 = (bool)false;
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreZ_20 = (bool)false;
+   System.Single logic_uScriptAct_SetGameObjectRotation_YDegrees_20 = 90f;
+   System.Single logic_uScriptAct_SetGameObjectRotation_ZDegrees_20 = 0f;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreX_20 = false;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreY_20 = false;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreZ_20 = false;
    UnityEngine.Space logic_uScriptAct_SetGameObjectRotation_CoordinateSystem_20 = UnityEngine.Space.Self;
    /// <summary>
    /// With AsOffset false, the angles are not added to the current rotation. Repeated held events
    /// therefore keep the same facing instead of spinning the object.
    /// </summary>
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_AsOffset_20 = (bool)false;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_AsOffset_20 = false;
    System.Boolean logic_uScriptAct_SetGameObjectRotation_Out_20 = true;
    uScriptAct_SetGameObjectRotation logic_uScriptAct_SetGameObjectRotation_uScriptAct_SetGameObjectRotation_21 = new uScriptAct_SetGameObjectRotation( );
    GameObject[] logic_uScriptAct_SetGameObjectRotation_Target_21 = new GameObject[]{};
-   System.Single logic_uScriptAct_SetGameObjectRotation_XDegrees_21 = (float)0;
+   System.Single logic_uScriptAct_SetGameObjectRotation_XDegrees_21 = 0f;
    /// <summary>
    /// Facing for Z and W is Y 0.
    /// </summary>
-   System.Single logic_uScriptAct_SetGameObjectRotation_YDegrees_21 = (float)0;
-   System.Single logic_uScriptAct_SetGameObjectRotation_ZDegrees_21 = (float)0;
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreX_21 = (bool)false;
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreY_21 = (bool)false;
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreZ_21 = (bool)false;
+   System.Single logic_uScriptAct_SetGameObjectRotation_YDegrees_21 = 0f;
+   System.Single logic_uScriptAct_SetGameObjectRotation_ZDegrees_21 = 0f;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreX_21 = false;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreY_21 = false;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreZ_21 = false;
    UnityEngine.Space logic_uScriptAct_SetGameObjectRotation_CoordinateSystem_21 = UnityEngine.Space.Self;
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_AsOffset_21 = (bool)false;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_AsOffset_21 = false;
    System.Boolean logic_uScriptAct_SetGameObjectRotation_Out_21 = true;
    uScriptAct_SetGameObjectRotation logic_uScriptAct_SetGameObjectRotation_uScriptAct_SetGameObjectRotation_22 = new uScriptAct_SetGameObjectRotation( );
    GameObject[] logic_uScriptAct_SetGameObjectRotation_Target_22 = new GameObject[]{};
-   System.Single logic_uScriptAct_SetGameObjectRotation_XDegrees_22 = (float)0;
+   System.Single logic_uScriptAct_SetGameObjectRotation_XDegrees_22 = 0f;
    /// <summary>
    /// Facing for Q and A is Y -90.
    /// </summary>
-   System.Single logic_uScriptAct_SetGameObjectRotation_YDegrees_22 = (float)-90;
-   System.Single logic_uScriptAct_SetGameObjectRotation_ZDegrees_22 = (float)0;
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreX_22 = (bool)false;
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreY_22 = (bool)false;
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreZ_22 = (bool)false;
+   System.Single logic_uScriptAct_SetGameObjectRotation_YDegrees_22 = -90f;
+   System.Single logic_uScriptAct_SetGameObjectRotation_ZDegrees_22 = 0f;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreX_22 = false;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreY_22 = false;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreZ_22 = false;
    UnityEngine.Space logic_uScriptAct_SetGameObjectRotation_CoordinateSystem_22 = UnityEngine.Space.Self;
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_AsOffset_22 = (bool)false;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_AsOffset_22 = false;
    System.Boolean logic_uScriptAct_SetGameObjectRotation_Out_22 = true;
    uScriptAct_SetGameObjectRotation logic_uScriptAct_SetGameObjectRotation_uScriptAct_SetGameObjectRotation_23 = new uScriptAct_SetGameObjectRotation( );
    GameObject[] logic_uScriptAct_SetGameObjectRotation_Target_23 = new GameObject[]{};
-   System.Single logic_uScriptAct_SetGameObjectRotation_XDegrees_23 = (float)0;
+   System.Single logic_uScriptAct_SetGameObjectRotation_XDegrees_23 = 0f;
    /// <summary>
    /// Facing for S is Y 180.
    /// </summary>
-   System.Single logic_uScriptAct_SetGameObjectRotation_YDegrees_23 = (float)180;
-   System.Single logic_uScriptAct_SetGameObjectRotation_ZDegrees_23 = (float)0;
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreX_23 = (bool)false;
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreY_23 = (bool)false;
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreZ_23 = (bool)false;
+   System.Single logic_uScriptAct_SetGameObjectRotation_YDegrees_23 = 180f;
+   System.Single logic_uScriptAct_SetGameObjectRotation_ZDegrees_23 = 0f;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreX_23 = false;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreY_23 = false;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_IgnoreZ_23 = false;
    UnityEngine.Space logic_uScriptAct_SetGameObjectRotation_CoordinateSystem_23 = UnityEngine.Space.Self;
-   System.Boolean logic_uScriptAct_SetGameObjectRotation_AsOffset_23 = (bool)false;
+   System.Boolean logic_uScriptAct_SetGameObjectRotation_AsOffset_23 = false;
    System.Boolean logic_uScriptAct_SetGameObjectRotation_Out_23 = true;
    uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_25 = new uScriptAct_SetGameObjectScale( );
    GameObject[] logic_uScriptAct_SetGameObjectScale_Target_25 = new GameObject[]{};
@@ -194,7 +194,7 @@ public class @JoueurMouvement : uScriptLogic
    /// World position, not local position, feeds the height, so any offset from a parent object
    /// counts.
    /// </summary>
-   System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_29 = (bool)false;
+   System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_29 = false;
    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_29;
    UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_29;
    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_29;
@@ -203,17 +203,17 @@ public class @JoueurMouvement : uScriptLogic
    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Right_29;
    System.Boolean logic_uScriptAct_GetPositionAndRotation_Out_29 = true;
    uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_30 = new uScriptAct_SetComponentsVector3( );
-   System.Single logic_uScriptAct_SetComponentsVector3_X_30 = (float)0;
-   System.Single logic_uScriptAct_SetComponentsVector3_Y_30 = (float)0;
-   System.Single logic_uScriptAct_SetComponentsVector3_Z_30 = (float)0;
+   System.Single logic_uScriptAct_SetComponentsVector3_X_30 = 0f;
+   System.Single logic_uScriptAct_SetComponentsVector3_Y_30 = 0f;
+   System.Single logic_uScriptAct_SetComponentsVector3_Z_30 = 0f;
    UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_30;
    System.Boolean logic_uScriptAct_SetComponentsVector3_Out_30 = true;
    uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_32 = new uScriptAct_DivideFloat( );
-   System.Single logic_uScriptAct_DivideFloat_A_32 = (float)0;
+   System.Single logic_uScriptAct_DivideFloat_A_32 = 0f;
    /// <summary>
    /// The divisor is a fixed 50 and never zero, so this step cannot divide by zero.
    /// </summary>
-   System.Single logic_uScriptAct_DivideFloat_B_32 = (float)50;
+   System.Single logic_uScriptAct_DivideFloat_B_32 = 50f;
    System.Single logic_uScriptAct_DivideFloat_FloatResult_32;
    System.Int32 logic_uScriptAct_DivideFloat_IntResult_32;
    System.Boolean logic_uScriptAct_DivideFloat_Out_32 = true;
@@ -227,45 +227,45 @@ public class @JoueurMouvement : uScriptLogic
    /// <summary>
    /// A stays at 40. Only B is overwritten with the height on each frame.
    /// </summary>
-   System.Single logic_uScriptAct_SubtractFloat_A_34 = (float)40;
-   System.Single logic_uScriptAct_SubtractFloat_B_34 = (float)0;
+   System.Single logic_uScriptAct_SubtractFloat_A_34 = 40f;
+   System.Single logic_uScriptAct_SubtractFloat_B_34 = 0f;
    System.Single logic_uScriptAct_SubtractFloat_FloatResult_34;
    System.Int32 logic_uScriptAct_SubtractFloat_IntResult_34;
    System.Boolean logic_uScriptAct_SubtractFloat_Out_34 = true;
    uScriptAct_ControlGameObjectMove logic_uScriptAct_ControlGameObjectMove_uScriptAct_ControlGameObjectMove_39 = new uScriptAct_ControlGameObjectMove( );
    UnityEngine.GameObject logic_uScriptAct_ControlGameObjectMove_Target_39 = default(UnityEngine.GameObject);
    uScriptAct_ControlGameObjectMove.Direction logic_uScriptAct_ControlGameObjectMove_moveDirection_39 = uScriptAct_ControlGameObjectMove.Direction.Up;
-   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_39 = (float)0;
-   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_39 = (bool)true;
+   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_39 = 0f;
+   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_39 = true;
    System.Boolean logic_uScriptAct_ControlGameObjectMove_Out_39 = true;
    uScriptAct_ControlGameObjectMove logic_uScriptAct_ControlGameObjectMove_uScriptAct_ControlGameObjectMove_41 = new uScriptAct_ControlGameObjectMove( );
    UnityEngine.GameObject logic_uScriptAct_ControlGameObjectMove_Target_41 = default(UnityEngine.GameObject);
    uScriptAct_ControlGameObjectMove.Direction logic_uScriptAct_ControlGameObjectMove_moveDirection_41 = uScriptAct_ControlGameObjectMove.Direction.Right;
-   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_41 = (float)0;
-   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_41 = (bool)true;
+   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_41 = 0f;
+   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_41 = true;
    System.Boolean logic_uScriptAct_ControlGameObjectMove_Out_41 = true;
    uScriptAct_ControlGameObjectMove logic_uScriptAct_ControlGameObjectMove_uScriptAct_ControlGameObjectMove_42 = new uScriptAct_ControlGameObjectMove( );
    UnityEngine.GameObject logic_uScriptAct_ControlGameObjectMove_Target_42 = default(UnityEngine.GameObject);
    uScriptAct_ControlGameObjectMove.Direction logic_uScriptAct_ControlGameObjectMove_moveDirection_42 = uScriptAct_ControlGameObjectMove.Direction.Left;
-   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_42 = (float)0;
-   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_42 = (bool)true;
+   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_42 = 0f;
+   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_42 = true;
    System.Boolean logic_uScriptAct_ControlGameObjectMove_Out_42 = true;
    uScriptAct_ControlGameObjectMove logic_uScriptAct_ControlGameObjectMove_uScriptAct_ControlGameObjectMove_43 = new uScriptAct_ControlGameObjectMove( );
    UnityEngine.GameObject logic_uScriptAct_ControlGameObjectMove_Target_43 = default(UnityEngine.GameObject);
    uScriptAct_ControlGameObjectMove.Direction logic_uScriptAct_ControlGameObjectMove_moveDirection_43 = uScriptAct_ControlGameObjectMove.Direction.Down;
-   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_43 = (float)0;
-   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_43 = (bool)true;
+   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_43 = 0f;
+   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_43 = true;
    System.Boolean logic_uScriptAct_ControlGameObjectMove_Out_43 = true;
    uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_108 = new uScriptAct_OnInputEventFilter( );
    UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_108 = UnityEngine.KeyCode.W;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_108 = (bool)true;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_108 = (bool)true;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_108 = (bool)true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_108 = true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_108 = true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_108 = true;
    uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_113 = new uScriptAct_OnInputEventFilter( );
    UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_113 = UnityEngine.KeyCode.A;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_113 = (bool)true;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_113 = (bool)true;
-   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_113 = (bool)true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_113 = true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_113 = true;
+   System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_113 = true;
 
    // Methods
 

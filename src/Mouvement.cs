@@ -23,8 +23,8 @@ public class Mouvement : uScriptLogic
    /// check re-resolves its target and subscribes again.
    /// </summary>
    private bool m_RegisteredForEvents = false;
-   private Vector3 local_7_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0);
-   private Vector3 local_10_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0);
+   private Vector3 local_7_UnityEngine_Vector3 = new Vector3( 0f, 0f, 0f);
+   private Vector3 local_10_UnityEngine_Vector3 = new Vector3( 0f, 0f, 0f);
    private System.Single local_12_System_Single;
    private System.Single local_13_System_Single;
    private System.Single local_15_System_Single;
@@ -46,7 +46,7 @@ public class Mouvement : uScriptLogic
    /// uScript_MasterComponent.LatestMaster, not from the parent.
    /// </summary>
    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_0;
-   private UnityEngine.Vector3 event_UnityEngine_GameObject_RelativeVelocity_26 = new Vector3( (float)0, (float)0, (float)0);
+   private UnityEngine.Vector3 event_UnityEngine_GameObject_RelativeVelocity_26 = new Vector3( 0f, 0f, 0f);
    private UnityEngine.Rigidbody event_UnityEngine_GameObject_RigidBody_26;
    private UnityEngine.Collider event_UnityEngine_GameObject_Collider_26;
    private UnityEngine.Transform event_UnityEngine_GameObject_Transform_26;
@@ -59,31 +59,31 @@ public class Mouvement : uScriptLogic
    /// effect here.
    /// </summary>
    private UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_1 = UnityEngine.KeyCode.Z;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_1 = (bool)true;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_1 = (bool)true;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_1 = (bool)true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_1 = true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_1 = true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_1 = true;
    private uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_2 = new uScriptAct_OnInputEventFilter( );
    private UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_2 = UnityEngine.KeyCode.S;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_2 = (bool)true;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_2 = (bool)true;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_2 = (bool)true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_2 = true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_2 = true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_2 = true;
    private uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_3 = new uScriptAct_OnInputEventFilter( );
    private UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_3 = UnityEngine.KeyCode.D;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_3 = (bool)true;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_3 = (bool)true;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_3 = (bool)true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_3 = true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_3 = true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_3 = true;
    private uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_4 = new uScriptAct_OnInputEventFilter( );
    private UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_4 = UnityEngine.KeyCode.Q;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_4 = (bool)true;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_4 = (bool)true;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_4 = (bool)true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_4 = true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_4 = true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_4 = true;
    private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_5 = new uScriptAct_SetGameObjectScale( );
    private UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_5 = new GameObject[] {};
    private UnityEngine.Vector3 logic_uScriptAct_SetGameObjectScale_Scale_5 = new Vector3( );
    private System.Boolean logic_uScriptAct_SetGameObjectScale_Out_5 = true;
    private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_6 = new uScriptAct_GetPositionAndRotation( );
    UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_6 = default(UnityEngine.GameObject);
-   System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_6 = (bool)false;
+   System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_6 = false;
    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_6 = new Vector3( );
    UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_6 = new Quaternion( );
    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_6 = new Vector3( );
@@ -98,9 +98,9 @@ public class Mouvement : uScriptLogic
    System.Single logic_uScriptAct_GetComponentsVector3_Z_8;
    System.Boolean logic_uScriptAct_GetComponentsVector3_Out_8 = true;
    private uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_9 = new uScriptAct_SetComponentsVector3( );
-   System.Single logic_uScriptAct_SetComponentsVector3_X_9 = (float)0;
-   System.Single logic_uScriptAct_SetComponentsVector3_Y_9 = (float)0;
-   System.Single logic_uScriptAct_SetComponentsVector3_Z_9 = (float)0;
+   System.Single logic_uScriptAct_SetComponentsVector3_X_9 = 0f;
+   System.Single logic_uScriptAct_SetComponentsVector3_Y_9 = 0f;
+   System.Single logic_uScriptAct_SetComponentsVector3_Z_9 = 0f;
    UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_9 = new Vector3( );
    System.Boolean logic_uScriptAct_SetComponentsVector3_Out_9 = true;
    private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_11 = new uScriptAct_DivideFloat( );
@@ -108,7 +108,7 @@ public class Mouvement : uScriptLogic
    /// <summary>
    /// Fixed nonzero divisor, so the division step never divides by zero.
    /// </summary>
-   System.Single logic_uScriptAct_DivideFloat_B_11 = (float)50;
+   System.Single logic_uScriptAct_DivideFloat_B_11 = 50f;
    System.Single logic_uScriptAct_DivideFloat_FloatResult_11;
    System.Int32 logic_uScriptAct_DivideFloat_IntResult_11;
    System.Boolean logic_uScriptAct_DivideFloat_Out_11 = true;
@@ -117,7 +117,7 @@ public class Mouvement : uScriptLogic
    /// Minuend of 40 - height. Example: at height 15, 40 - 15 = 25 and 25 / 50 = 0.5, giving the
    /// vector (0.5, 0.5, 0.5). At height 40 the factor is 0, and above 40 it turns negative.
    /// </summary>
-   System.Single logic_uScriptAct_SubtractFloat_A_14 = (float)40;
+   System.Single logic_uScriptAct_SubtractFloat_A_14 = 40f;
    System.Single logic_uScriptAct_SubtractFloat_B_14;
    System.Single logic_uScriptAct_SubtractFloat_FloatResult_14;
    System.Int32 logic_uScriptAct_SubtractFloat_IntResult_14;
@@ -125,26 +125,26 @@ public class Mouvement : uScriptLogic
    private uScriptAct_ControlGameObjectMove logic_uScriptAct_ControlGameObjectMove_uScriptAct_ControlGameObjectMove_18 = new uScriptAct_ControlGameObjectMove( );
    UnityEngine.GameObject logic_uScriptAct_ControlGameObjectMove_Target_18 = default(UnityEngine.GameObject);
    uScriptAct_ControlGameObjectMove.Direction logic_uScriptAct_ControlGameObjectMove_moveDirection_18 = uScriptAct_ControlGameObjectMove.Direction.Left;
-   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_18 = (float)1;
-   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_18 = (bool)false;
+   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_18 = 1f;
+   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_18 = false;
    System.Boolean logic_uScriptAct_ControlGameObjectMove_Out_18 = true;
    private uScriptAct_ControlGameObjectMove logic_uScriptAct_ControlGameObjectMove_uScriptAct_ControlGameObjectMove_20 = new uScriptAct_ControlGameObjectMove( );
    UnityEngine.GameObject logic_uScriptAct_ControlGameObjectMove_Target_20 = default(UnityEngine.GameObject);
    uScriptAct_ControlGameObjectMove.Direction logic_uScriptAct_ControlGameObjectMove_moveDirection_20 = uScriptAct_ControlGameObjectMove.Direction.Up;
-   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_20 = (float)1;
-   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_20 = (bool)false;
+   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_20 = 1f;
+   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_20 = false;
    System.Boolean logic_uScriptAct_ControlGameObjectMove_Out_20 = true;
    private uScriptAct_ControlGameObjectMove logic_uScriptAct_ControlGameObjectMove_uScriptAct_ControlGameObjectMove_23 = new uScriptAct_ControlGameObjectMove( );
    UnityEngine.GameObject logic_uScriptAct_ControlGameObjectMove_Target_23 = default(UnityEngine.GameObject);
    uScriptAct_ControlGameObjectMove.Direction logic_uScriptAct_ControlGameObjectMove_moveDirection_23 = uScriptAct_ControlGameObjectMove.Direction.Down;
-   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_23 = (float)1;
-   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_23 = (bool)false;
+   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_23 = 1f;
+   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_23 = false;
    System.Boolean logic_uScriptAct_ControlGameObjectMove_Out_23 = true;
    private uScriptAct_ControlGameObjectMove logic_uScriptAct_ControlGameObjectMove_uScriptAct_ControlGameObjectMove_24 = new uScriptAct_ControlGameObjectMove( );
    UnityEngine.GameObject logic_uScriptAct_ControlGameObjectMove_Target_24 = default(UnityEngine.GameObject);
    uScriptAct_ControlGameObjectMove.Direction logic_uScriptAct_ControlGameObjectMove_moveDirection_24 = uScriptAct_ControlGameObjectMove.Direction.Right;
-   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_24 = (float)1;
-   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_24 = (bool)false;
+   System.Single logic_uScriptAct_ControlGameObjectMove_Speed_24 = 1f;
+   System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_24 = false;
    System.Boolean logic_uScriptAct_ControlGameObjectMove_Out_24 = true;
    private uScriptAct_SetRigidbodyVelocity logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_29 = new uScriptAct_SetRigidbodyVelocity( );
    UnityEngine.GameObject[] logic_uScriptAct_SetRigidbodyVelocity_Target_29 = new GameObject[] {};
@@ -152,18 +152,18 @@ public class Mouvement : uScriptLogic
    /// Always zero. Leaving a collision stops the parent's rigidbody rather than setting a new
    /// velocity.
    /// </summary>
-   UnityEngine.Vector3 logic_uScriptAct_SetRigidbodyVelocity_Velocity_29 = new Vector3( (float)0, (float)0, (float)0);
+   UnityEngine.Vector3 logic_uScriptAct_SetRigidbodyVelocity_Velocity_29 = new Vector3( 0f, 0f, 0f);
    System.Boolean logic_uScriptAct_SetRigidbodyVelocity_Out_29 = true;
    private uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_30 = new uScriptAct_OnInputEventFilter( );
    private UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_30 = UnityEngine.KeyCode.W;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_30 = (bool)true;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_30 = (bool)true;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_30 = (bool)true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_30 = true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_30 = true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_30 = true;
    private uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_31 = new uScriptAct_OnInputEventFilter( );
    private UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_31 = UnityEngine.KeyCode.A;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_31 = (bool)true;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_31 = (bool)true;
-   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_31 = (bool)true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_31 = true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_31 = true;
+   private System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_31 = true;
    
     /// <summary>
     /// First-time wiring, called from Start. At that point m_RegisteredForEvents is still false, so

@@ -46,31 +46,31 @@ public class test : uScriptLogic
 	/// the second jump sets it to force2. With the zero defaults, a jump stops the body instead of
 	/// lifting it.
 	/// </summary>
-	public UnityEngine.Vector3 force = new Vector3( (float)0, (float)0, (float)0);
-	public UnityEngine.Vector3 force2 = new Vector3( (float)0, (float)0, (float)0);
+	public UnityEngine.Vector3 force = new Vector3( 0f, 0f, 0f);
+	public UnityEngine.Vector3 force2 = new Vector3( 0f, 0f, 0f);
 	/// <summary>
 	/// Pushed through SetGravity on every master update: gravit_normal outside combat,
 	/// gravit_ralenti in combat. With the zero defaults, gravity stays at zero for as long as this
 	/// graph runs.
 	/// </summary>
-	public UnityEngine.Vector3 gravit_normal = new Vector3( (float)0, (float)0, (float)0);
-	public UnityEngine.Vector3 gravit_ralenti = new Vector3( (float)0, (float)0, (float)0);
+	public UnityEngine.Vector3 gravit_normal = new Vector3( 0f, 0f, 0f);
+	public UnityEngine.Vector3 gravit_ralenti = new Vector3( 0f, 0f, 0f);
 	/// <summary>
 	/// Read on every update and cleared at start. A change made from outside takes effect on the
 	/// next update.
 	/// </summary>
-	public bool boolcombat = (bool)false;
+	public bool boolcombat = false;
 	/// <summary>
 	/// Set when the owner's trigger meets an object tagged "lancable". It is cleared at start and
 	/// after each spawn. Leaving the trigger does not clear it.
 	/// </summary>
-	public bool canthrow = (bool)false;
+	public bool canthrow = false;
 	/// <summary>
 	/// Public mirror of ground contact. It is written only by RayCastStart's trigger events and
 	/// read for the "Ground" and "Speed" Animator parameters.
 	/// </summary>
-	public bool Grounded = (bool)false;
-	private UnityEngine.Vector3 local_77_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0);
+	public bool Grounded = false;
+	private UnityEngine.Vector3 local_77_UnityEngine_Vector3 = new Vector3( 0f, 0f, 0f);
 	private UnityEngine.GameObject local_11_UnityEngine_GameObject = default(UnityEngine.GameObject);
 	private UnityEngine.GameObject local_11_UnityEngine_GameObject_previous;
 	private UnityEngine.GameObject local_78_UnityEngine_GameObject = default(UnityEngine.GameObject);
@@ -83,13 +83,13 @@ public class test : uScriptLogic
 	/// True once the second jump has been used. It is reset to false by the first jump and to true
 	/// by any collision enter and at start.
 	/// </summary>
-	private bool local_doublejump_System_Boolean = (bool)false;
+	private bool local_doublejump_System_Boolean = false;
 	/// <summary>
 	/// True once the first jump has fired; any collision enter sets it back to false. The true
 	/// initial value lasts only until the start event sets it to false.
 	/// </summary>
-	private bool local_jump_System_Boolean = (bool)true;
-	private UnityEngine.Vector3 local_velocity_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0);
+	private bool local_jump_System_Boolean = true;
+	private UnityEngine.Vector3 local_velocity_UnityEngine_Vector3 = new Vector3( 0f, 0f, 0f);
 	/// <summary>
 	/// Source of the grounding trigger events. It is compared with its previous value only in Start
 	/// and OnEnable, so a new object assigned at runtime is picked up on the next enable.
@@ -99,8 +99,8 @@ public class test : uScriptLogic
 	/// <summary>
 	/// Also fills the X component of local_velocity at start, with Y and Z left at 0.
 	/// </summary>
-	public float speednormal = (float)0;
-	public float speedralenti = (float)0;
+	public float speednormal = 0f;
+	public float speedralenti = 0f;
 	/// <summary>
 	/// Each connection feeds one node with parentGameObject. Once set, it is refreshed only in
 	/// SyncUnityHooks or when the registered flag is false.
@@ -120,74 +120,74 @@ public class test : uScriptLogic
 	/// Only the KeyDown output is followed.
 	/// </summary>
 	UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_2 = UnityEngine.KeyCode.Space;
-	bool logic_uScriptAct_OnInputEventFilter_KeyDown_2 = (bool)true;
-	bool logic_uScriptAct_OnInputEventFilter_KeyHeld_2 = (bool)true;
-	bool logic_uScriptAct_OnInputEventFilter_KeyUp_2 = (bool)true;
+	bool logic_uScriptAct_OnInputEventFilter_KeyDown_2 = true;
+	bool logic_uScriptAct_OnInputEventFilter_KeyHeld_2 = true;
+	bool logic_uScriptAct_OnInputEventFilter_KeyUp_2 = true;
 	
 	uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_4 = new uScriptAct_SetBool( );
-	bool logic_uScriptAct_SetBool_Target_4 = (bool)false;
+	bool logic_uScriptAct_SetBool_Target_4 = false;
 
 	bool logic_uScriptAct_SetBool_Out_4 = true;
 	bool logic_uScriptAct_SetBool_SetTrue_4 = true;
 	bool logic_uScriptAct_SetBool_SetFalse_4 = true;
 	
 	uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5 = new uScriptCon_CompareBool( );
-	bool logic_uScriptCon_CompareBool_Bool_5 = (bool)false;
+	bool logic_uScriptCon_CompareBool_Bool_5 = false;
 
 	bool logic_uScriptCon_CompareBool_True_5 = true;
 	bool logic_uScriptCon_CompareBool_False_5 = true;
 	
 	uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_6 = new uScriptAct_SetBool( );
-	bool logic_uScriptAct_SetBool_Target_6 = (bool)false;
+	bool logic_uScriptAct_SetBool_Target_6 = false;
 
 	bool logic_uScriptAct_SetBool_Out_6 = true;
 	bool logic_uScriptAct_SetBool_SetTrue_6 = true;
 	bool logic_uScriptAct_SetBool_SetFalse_6 = true;
 	
 	uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_14 = new uScriptAct_SetBool( );
-	bool logic_uScriptAct_SetBool_Target_14 = (bool)false;
+	bool logic_uScriptAct_SetBool_Target_14 = false;
 
 	bool logic_uScriptAct_SetBool_Out_14 = true;
 	bool logic_uScriptAct_SetBool_SetTrue_14 = true;
 	bool logic_uScriptAct_SetBool_SetFalse_14 = true;
 	
 	uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_16 = new uScriptCon_CompareBool( );
-	bool logic_uScriptCon_CompareBool_Bool_16 = (bool)false;
+	bool logic_uScriptCon_CompareBool_Bool_16 = false;
 
 	bool logic_uScriptCon_CompareBool_True_16 = true;
 	bool logic_uScriptCon_CompareBool_False_16 = true;
 	
 	uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_18 = new uScriptAct_SetBool( );
-	bool logic_uScriptAct_SetBool_Target_18 = (bool)false;
+	bool logic_uScriptAct_SetBool_Target_18 = false;
 
 	bool logic_uScriptAct_SetBool_Out_18 = true;
 	bool logic_uScriptAct_SetBool_SetTrue_18 = true;
 	bool logic_uScriptAct_SetBool_SetFalse_18 = true;
 	
 	uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_20 = new uScriptAct_SetBool( );
-	bool logic_uScriptAct_SetBool_Target_20 = (bool)false;
+	bool logic_uScriptAct_SetBool_Target_20 = false;
 
 	bool logic_uScriptAct_SetBool_Out_20 = true;
 	bool logic_uScriptAct_SetBool_SetTrue_20 = true;
 	bool logic_uScriptAct_SetBool_SetFalse_20 = true;
 	
 	uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_23 = new uScriptAct_SetBool( );
-	bool logic_uScriptAct_SetBool_Target_23 = (bool)false;
+	bool logic_uScriptAct_SetBool_Target_23 = false;
 
 	bool logic_uScriptAct_SetBool_Out_23 = true;
 	bool logic_uScriptAct_SetBool_SetTrue_23 = true;
 	bool logic_uScriptAct_SetBool_SetFalse_23 = true;
 	
 	uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_24 = new uScriptAct_SetComponentsVector3( );
-	System.Single logic_uScriptAct_SetComponentsVector3_X_24 = (float)0;
-	System.Single logic_uScriptAct_SetComponentsVector3_Y_24 = (float)0;
-	System.Single logic_uScriptAct_SetComponentsVector3_Z_24 = (float)0;
+	System.Single logic_uScriptAct_SetComponentsVector3_X_24 = 0f;
+	System.Single logic_uScriptAct_SetComponentsVector3_Y_24 = 0f;
+	System.Single logic_uScriptAct_SetComponentsVector3_Z_24 = 0f;
 	UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_24;
 
 	bool logic_uScriptAct_SetComponentsVector3_Out_24 = true;
 	
 	uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_29 = new uScriptAct_SetBool( );
-	bool logic_uScriptAct_SetBool_Target_29 = (bool)false;
+	bool logic_uScriptAct_SetBool_Target_29 = false;
 
 	bool logic_uScriptAct_SetBool_Out_29 = true;
 	bool logic_uScriptAct_SetBool_SetTrue_29 = true;
@@ -211,9 +211,9 @@ public class test : uScriptLogic
 	/// do nothing.
 	/// </summary>
 	UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_33 = UnityEngine.KeyCode.S;
-	bool logic_uScriptAct_OnInputEventFilter_KeyDown_33 = (bool)true;
-	bool logic_uScriptAct_OnInputEventFilter_KeyHeld_33 = (bool)true;
-	bool logic_uScriptAct_OnInputEventFilter_KeyUp_33 = (bool)true;
+	bool logic_uScriptAct_OnInputEventFilter_KeyDown_33 = true;
+	bool logic_uScriptAct_OnInputEventFilter_KeyHeld_33 = true;
+	bool logic_uScriptAct_OnInputEventFilter_KeyUp_33 = true;
 	
 	uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_34 = new uScriptAct_ToggleComponent( );
 	UnityEngine.GameObject[] logic_uScriptAct_ToggleComponent_Target_34 = new UnityEngine.GameObject[] {};
@@ -227,20 +227,20 @@ public class test : uScriptLogic
 	bool logic_uScriptAct_ToggleComponent_Out_34 = true;
 	
 	uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_37 = new uScriptAct_SetBool( );
-	bool logic_uScriptAct_SetBool_Target_37 = (bool)false;
+	bool logic_uScriptAct_SetBool_Target_37 = false;
 
 	bool logic_uScriptAct_SetBool_Out_37 = true;
 	bool logic_uScriptAct_SetBool_SetTrue_37 = true;
 	bool logic_uScriptAct_SetBool_SetFalse_37 = true;
 	
 	uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_40 = new uScriptCon_CompareBool( );
-	bool logic_uScriptCon_CompareBool_Bool_40 = (bool)false;
+	bool logic_uScriptCon_CompareBool_Bool_40 = false;
 
 	bool logic_uScriptCon_CompareBool_True_40 = true;
 	bool logic_uScriptCon_CompareBool_False_40 = true;
 	
 	uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_48 = new uScriptCon_CompareBool( );
-	bool logic_uScriptCon_CompareBool_Bool_48 = (bool)false;
+	bool logic_uScriptCon_CompareBool_Bool_48 = false;
 
 	bool logic_uScriptCon_CompareBool_True_48 = true;
 	bool logic_uScriptCon_CompareBool_False_48 = true;
@@ -256,7 +256,7 @@ public class test : uScriptLogic
 	bool logic_uScriptAct_SetGravity_Out_60 = true;
 	
 	uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_61 = new uScriptCon_CompareBool( );
-	bool logic_uScriptCon_CompareBool_Bool_61 = (bool)false;
+	bool logic_uScriptCon_CompareBool_Bool_61 = false;
 
 	bool logic_uScriptCon_CompareBool_True_61 = true;
 	bool logic_uScriptCon_CompareBool_False_61 = true;
@@ -268,21 +268,21 @@ public class test : uScriptLogic
 	/// matter how it is rotated. A speed of 0 leaves it still.
 	/// </summary>
 	uScriptAct_ControlGameObjectMove.Direction logic_uScriptAct_ControlGameObjectMove_moveDirection_65 = uScriptAct_ControlGameObjectMove.Direction.Right;
-	System.Single logic_uScriptAct_ControlGameObjectMove_Speed_65 = (float)0;
-	System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_65 = (bool)false;
+	System.Single logic_uScriptAct_ControlGameObjectMove_Speed_65 = 0f;
+	System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_65 = false;
 
 	bool logic_uScriptAct_ControlGameObjectMove_Out_65 = true;
 	
 	uScriptAct_ControlGameObjectMove logic_uScriptAct_ControlGameObjectMove_uScriptAct_ControlGameObjectMove_67 = new uScriptAct_ControlGameObjectMove( );
 	UnityEngine.GameObject logic_uScriptAct_ControlGameObjectMove_Target_67 = default(UnityEngine.GameObject);
 	uScriptAct_ControlGameObjectMove.Direction logic_uScriptAct_ControlGameObjectMove_moveDirection_67 = uScriptAct_ControlGameObjectMove.Direction.Right;
-	System.Single logic_uScriptAct_ControlGameObjectMove_Speed_67 = (float)0;
-	System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_67 = (bool)false;
+	System.Single logic_uScriptAct_ControlGameObjectMove_Speed_67 = 0f;
+	System.Boolean logic_uScriptAct_ControlGameObjectMove_useLocal_67 = false;
 
 	bool logic_uScriptAct_ControlGameObjectMove_Out_67 = true;
 	
 	uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_71 = new uScriptAct_SetBool( );
-	bool logic_uScriptAct_SetBool_Target_71 = (bool)false;
+	bool logic_uScriptAct_SetBool_Target_71 = false;
 
 	bool logic_uScriptAct_SetBool_Out_71 = true;
 	bool logic_uScriptAct_SetBool_SetTrue_71 = true;
@@ -293,9 +293,9 @@ public class test : uScriptLogic
 	/// E requests a throw. Only KeyDown is followed, and nothing happens unless canthrow is true.
 	/// </summary>
 	UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_72 = UnityEngine.KeyCode.E;
-	bool logic_uScriptAct_OnInputEventFilter_KeyDown_72 = (bool)true;
-	bool logic_uScriptAct_OnInputEventFilter_KeyHeld_72 = (bool)true;
-	bool logic_uScriptAct_OnInputEventFilter_KeyUp_72 = (bool)true;
+	bool logic_uScriptAct_OnInputEventFilter_KeyDown_72 = true;
+	bool logic_uScriptAct_OnInputEventFilter_KeyHeld_72 = true;
+	bool logic_uScriptAct_OnInputEventFilter_KeyUp_72 = true;
 	
 	uScriptAct_SpawnPrefabAtLocation logic_uScriptAct_SpawnPrefabAtLocation_uScriptAct_SpawnPrefabAtLocation_73 = new uScriptAct_SpawnPrefabAtLocation( );
 	System.String logic_uScriptAct_SpawnPrefabAtLocation_PrefabName_73 = "lol";
@@ -307,7 +307,7 @@ public class test : uScriptLogic
 	/// With Immediate true, the spawned object is returned from In itself, and that path is what
 	/// clears canthrow. FinishedSpawning only records the object.
 	/// </summary>
-	System.Boolean logic_uScriptAct_SpawnPrefabAtLocation_Immediate_73 = (bool)true;
+	System.Boolean logic_uScriptAct_SpawnPrefabAtLocation_Immediate_73 = true;
 	UnityEngine.GameObject logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_73;
 	System.Int32 logic_uScriptAct_SpawnPrefabAtLocation_SpawnedInstancedID_73;
 	
@@ -316,7 +316,7 @@ public class test : uScriptLogic
 	/// <summary>
 	/// False, so the spawn position is the owner's world position.
 	/// </summary>
-	System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_74 = (bool)false;
+	System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_74 = false;
 	UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_74;
 	UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_74;
 	UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_74;
@@ -333,34 +333,34 @@ public class test : uScriptLogic
 	/// set.
 	/// </summary>
 	System.String[] logic_uScriptCon_GameObjectHasTag_Tag_81 = new System.String[] { "lancable"};
-	System.Boolean logic_uScriptCon_GameObjectHasTag_HasAllTags_81 = (bool)true;
+	System.Boolean logic_uScriptCon_GameObjectHasTag_HasAllTags_81 = true;
 
 	bool logic_uScriptCon_GameObjectHasTag_HasTag_81 = true;
 	bool logic_uScriptCon_GameObjectHasTag_MissingTags_81 = true;
 	
 	uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_83 = new uScriptAct_SetBool( );
-	bool logic_uScriptAct_SetBool_Target_83 = (bool)false;
+	bool logic_uScriptAct_SetBool_Target_83 = false;
 
 	bool logic_uScriptAct_SetBool_Out_83 = true;
 	bool logic_uScriptAct_SetBool_SetTrue_83 = true;
 	bool logic_uScriptAct_SetBool_SetFalse_83 = true;
 	
 	uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_85 = new uScriptAct_SetBool( );
-	bool logic_uScriptAct_SetBool_Target_85 = (bool)false;
+	bool logic_uScriptAct_SetBool_Target_85 = false;
 
 	bool logic_uScriptAct_SetBool_Out_85 = true;
 	bool logic_uScriptAct_SetBool_SetTrue_85 = true;
 	bool logic_uScriptAct_SetBool_SetFalse_85 = true;
 	
 	uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_87 = new uScriptAct_SetBool( );
-	bool logic_uScriptAct_SetBool_Target_87 = (bool)false;
+	bool logic_uScriptAct_SetBool_Target_87 = false;
 
 	bool logic_uScriptAct_SetBool_Out_87 = true;
 	bool logic_uScriptAct_SetBool_SetTrue_87 = true;
 	bool logic_uScriptAct_SetBool_SetFalse_87 = true;
 	
 	uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_90 = new uScriptCon_CompareBool( );
-	bool logic_uScriptCon_CompareBool_Bool_90 = (bool)false;
+	bool logic_uScriptCon_CompareBool_Bool_90 = false;
 
 	bool logic_uScriptCon_CompareBool_True_90 = true;
 	bool logic_uScriptCon_CompareBool_False_90 = true;
@@ -371,7 +371,7 @@ public class test : uScriptLogic
 	/// Both tags are required. MissingTags fires if either one is absent.
 	/// </summary>
 	System.String[] logic_uScriptCon_GameObjectHasTag_Tag_91 = new System.String[] { "lancable", "objetlance"};
-	System.Boolean logic_uScriptCon_GameObjectHasTag_HasAllTags_91 = (bool)true;
+	System.Boolean logic_uScriptCon_GameObjectHasTag_HasAllTags_91 = true;
 
 	bool logic_uScriptCon_GameObjectHasTag_HasTag_91 = true;
 	bool logic_uScriptCon_GameObjectHasTag_MissingTags_91 = true;
@@ -379,7 +379,7 @@ public class test : uScriptLogic
 	uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_182 = new uScriptCon_GameObjectHasTag( );
 	UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_182 = default(UnityEngine.GameObject);
 	System.String[] logic_uScriptCon_GameObjectHasTag_Tag_182 = new System.String[] { "lancable", "objetlance"};
-	System.Boolean logic_uScriptCon_GameObjectHasTag_HasAllTags_182 = (bool)true;
+	System.Boolean logic_uScriptCon_GameObjectHasTag_HasAllTags_182 = true;
 
 	bool logic_uScriptCon_GameObjectHasTag_HasTag_182 = true;
 	bool logic_uScriptCon_GameObjectHasTag_MissingTags_182 = true;
@@ -396,10 +396,10 @@ public class test : uScriptLogic
 	UnityEngine.ContactPoint[] event_UnityEngine_GameObject_Contacts_3 = new UnityEngine.ContactPoint[] {};
 	UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_3 = default(UnityEngine.GameObject);
 	UnityEngine.GameObject event_UnityEngine_GameObject_Instance_46 = default(UnityEngine.GameObject);
-	int event_UnityEngine_GameObject_TimesToTrigger_46 = (int)0;
+	int event_UnityEngine_GameObject_TimesToTrigger_46 = 0;
 	UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_46 = default(UnityEngine.GameObject);
 	UnityEngine.GameObject event_UnityEngine_GameObject_Instance_79 = default(UnityEngine.GameObject);
-	int event_UnityEngine_GameObject_TimesToTrigger_79 = (int)0;
+	int event_UnityEngine_GameObject_TimesToTrigger_79 = 0;
 	UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_79 = default(UnityEngine.GameObject);
 	/// <summary>
 	/// Animator parameter names and values. The "Ground" parameter is written true or false every
@@ -417,7 +417,7 @@ public class test : uScriptLogic
 	/// "Speed" is driven by Grounded, not by actual velocity: it is 1 while grounded and
 	/// default(float) 0 otherwise.
 	/// </summary>
-	float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_value_50 = (float)1;
+	float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_value_50 = 1f;
 	string method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_51 = "Speed";
 	float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_value_51 = default(float);
 	string method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_name_54 = "Crouch";

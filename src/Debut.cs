@@ -786,16 +786,9 @@ public class Debut : uScriptLogic
          }
         logic_uScriptCon_GameObjectHasTag_GameObject_0 = local_1_UnityEngine_GameObject;
          logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_0.In(logic_uScriptCon_GameObjectHasTag_GameObject_0, logic_uScriptCon_GameObjectHasTag_Tag_0);
-         bool logic_uScriptCon_GameObjectHasTag_HasTag_0 = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_0.HasTag;
+         if ( logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_0.HasTag == true )
          {
-            bool test_0 = logic_uScriptCon_GameObjectHasTag_HasTag_0;
-            // MissingTags_0 starts true and is never reassigned in this class, so this branch runs
-            // exactly when the entering object carries the "Transition1" tag. The HasTag local
-            // declared above hides the field of the same name.
-            if ( test_0 == logic_uScriptCon_GameObjectHasTag_MissingTags_0 ) // If HasTag equals MissingTags
-            {
-               Relay_In_9();
-            }
+            Relay_In_9();
          }
 	}
 	
@@ -841,8 +834,7 @@ public class Debut : uScriptLogic
         logic_uScriptAct_SetString_uScriptAct_SetString_4.In(logic_uScriptAct_SetString_Value_4, logic_uScriptAct_SetString_ToUpperCase_4, logic_uScriptAct_SetString_ToLowerCase_4, logic_uScriptAct_SetString_TrimWhitespace_4, out logic_uScriptAct_SetString_Target_4);
          property_text_Detox_ScriptEditor_Parameter_text_62 = logic_uScriptAct_SetString_Target_4;
          property_text_Detox_ScriptEditor_Parameter_text_62_Set_Refresh();
-         bool logic_uScriptAct_SetString_Out_4 = logic_uScriptAct_SetString_uScriptAct_SetString_4.Out;
-         if (logic_uScriptAct_SetString_Out_4 == true)
+         if (logic_uScriptAct_SetString_uScriptAct_SetString_4.Out == true)
          {
             Relay_True_11();
          }
@@ -872,15 +864,9 @@ public class Debut : uScriptLogic
          }
         logic_uScriptCon_GameObjectHasTag_GameObject_6 = local_1_UnityEngine_GameObject;
          logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_6.In(logic_uScriptCon_GameObjectHasTag_GameObject_6, logic_uScriptCon_GameObjectHasTag_Tag_6);
-         bool logic_uScriptCon_GameObjectHasTag_HasTag_6 = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_6.HasTag;
+         if ( logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_6.HasTag == true )
          {
-            bool test_0 = logic_uScriptCon_GameObjectHasTag_HasTag_6;
-            // As in Relay_In_0, MissingTags_6 stays true, so Relay_In_16 runs only when the
-            // entering object carries "Transition2".
-            if ( test_0 == logic_uScriptCon_GameObjectHasTag_MissingTags_6 ) // If HasTag equals MissingTags
-            {
-               Relay_In_16();
-            }
+            Relay_In_16();
          }
 	}
 	
@@ -904,13 +890,9 @@ public class Debut : uScriptLogic
 	{
          logic_uScriptCon_CompareBool_Bool_9 = local_Transitionune_System_Boolean;
          logic_uScriptCon_CompareBool_uScriptCon_CompareBool_9.In( logic_uScriptCon_CompareBool_Bool_9 );
-         bool logic_uScriptCon_CompareBool_False_9 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_9.False;
+         if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_9.False == true )
          {
-            bool test_0 = logic_uScriptCon_CompareBool_False_9;
-            if ( test_0 == true ) // IsFalse
-            {
-               Relay_In_4();
-            }
+            Relay_In_4();
          }
 	}
 	
@@ -946,8 +928,7 @@ public class Debut : uScriptLogic
         logic_uScriptAct_SetString_uScriptAct_SetString_15.In(logic_uScriptAct_SetString_Value_15, logic_uScriptAct_SetString_ToUpperCase_15, logic_uScriptAct_SetString_ToLowerCase_15, logic_uScriptAct_SetString_TrimWhitespace_15, out logic_uScriptAct_SetString_Target_15);
          property_text_Detox_ScriptEditor_Parameter_text_61 = logic_uScriptAct_SetString_Target_15;
          property_text_Detox_ScriptEditor_Parameter_text_61_Set_Refresh();
-         bool logic_uScriptAct_SetString_Out_15 = logic_uScriptAct_SetString_uScriptAct_SetString_15.Out;
-         if (logic_uScriptAct_SetString_Out_15 == true)
+         if (logic_uScriptAct_SetString_uScriptAct_SetString_15.Out == true)
          {
             Relay_True_17();
          }
@@ -960,13 +941,9 @@ public class Debut : uScriptLogic
 	{
          logic_uScriptCon_CompareBool_Bool_16 = local_Transitiondeux_System_Boolean;
          logic_uScriptCon_CompareBool_uScriptCon_CompareBool_16.In( logic_uScriptCon_CompareBool_Bool_16 );
-         bool logic_uScriptCon_CompareBool_False_16 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_16.False;
+         if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_16.False == true )
          {
-            bool test_0 = logic_uScriptCon_CompareBool_False_16;
-            if ( test_0 == true ) // IsFalse
-            {
-               Relay_In_15();
-            }
+            Relay_In_15();
          }
 	}
 	
@@ -1002,8 +979,7 @@ public class Debut : uScriptLogic
         logic_uScriptAct_SetString_uScriptAct_SetString_23.In(logic_uScriptAct_SetString_Value_23, logic_uScriptAct_SetString_ToUpperCase_23, logic_uScriptAct_SetString_ToLowerCase_23, logic_uScriptAct_SetString_TrimWhitespace_23, out logic_uScriptAct_SetString_Target_23);
          property_text_Detox_ScriptEditor_Parameter_text_63 = logic_uScriptAct_SetString_Target_23;
          property_text_Detox_ScriptEditor_Parameter_text_63_Set_Refresh();
-         bool logic_uScriptAct_SetString_Out_23 = logic_uScriptAct_SetString_uScriptAct_SetString_23.Out;
-         if (logic_uScriptAct_SetString_Out_23 == true)
+         if (logic_uScriptAct_SetString_uScriptAct_SetString_23.Out == true)
          {
             Relay_True_24();
          }
@@ -1029,15 +1005,9 @@ public class Debut : uScriptLogic
          }
         logic_uScriptCon_GameObjectHasTag_GameObject_26 = local_1_UnityEngine_GameObject;
          logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_26.In(logic_uScriptCon_GameObjectHasTag_GameObject_26, logic_uScriptCon_GameObjectHasTag_Tag_26);
-         bool logic_uScriptCon_GameObjectHasTag_HasTag_26 = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_26.HasTag;
+         if ( logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_26.HasTag == true )
          {
-            bool test_0 = logic_uScriptCon_GameObjectHasTag_HasTag_26;
-            // MissingTags_26 stays true, so Relay_In_27 runs only when the entering object carries
-            // "Transition3".
-            if ( test_0 == logic_uScriptCon_GameObjectHasTag_MissingTags_26 ) // If HasTag equals MissingTags
-            {
-               Relay_In_27();
-            }
+            Relay_In_27();
          }
 	}
 	
@@ -1048,13 +1018,9 @@ public class Debut : uScriptLogic
 	{
          logic_uScriptCon_CompareBool_Bool_27 = local_Transitiontrois_System_Boolean;
          logic_uScriptCon_CompareBool_uScriptCon_CompareBool_27.In( logic_uScriptCon_CompareBool_Bool_27 );
-         bool logic_uScriptCon_CompareBool_False_27 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_27.False;
+         if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_27.False == true )
          {
-            bool test_0 = logic_uScriptCon_CompareBool_False_27;
-            if ( test_0 == true ) // IsFalse
-            {
-               Relay_In_23();
-            }
+            Relay_In_23();
          }
 	}
 	
@@ -1071,8 +1037,7 @@ public class Debut : uScriptLogic
         logic_uScriptAct_GetGameObjectName_gameObject_28 = local_30_UnityEngine_GameObject;
          logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_28.In(logic_uScriptAct_GetGameObjectName_gameObject_28, out logic_uScriptAct_GetGameObjectName_name_28);
          local_nommachine_System_String = logic_uScriptAct_GetGameObjectName_name_28;
-         bool logic_uScriptAct_GetGameObjectName_Out_28 = logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_28.Out;
-         if (logic_uScriptAct_GetGameObjectName_Out_28 == true)
+         if (logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_28.Out == true)
          {
             Relay_In_31();
          }
@@ -1085,8 +1050,7 @@ public class Debut : uScriptLogic
 	{
         logic_uScriptCon_CompareString_A_31 = local_nommachine_System_String;
          logic_uScriptCon_CompareString_uScriptCon_CompareString_31.In( logic_uScriptCon_CompareString_A_31, logic_uScriptCon_CompareString_B_31 );
-         bool logic_uScriptCon_CompareString_Same_31 = logic_uScriptCon_CompareString_uScriptCon_CompareString_31.Same;
-         if (logic_uScriptCon_CompareString_Same_31 == true)
+         if (logic_uScriptCon_CompareString_uScriptCon_CompareString_31.Same == true)
          {
             Relay_In_38();
          }
@@ -1163,8 +1127,7 @@ public class Debut : uScriptLogic
    // The flag is set before playback starts. Any later click fails the IsFalse test in
    // Relay_In_38, so the sound plays once until uScriptStart resets the flag.
    local_soundplayed_System_Boolean = logic_uScriptAct_SetBool_Target_37;
-      bool logic_uScriptAct_SetBool_Out_37 = logic_uScriptAct_SetBool_uScriptAct_SetBool_37.Out;
-      if ( logic_uScriptAct_SetBool_Out_37 )
+      if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_37.Out )
       {
          Relay_Play_32();
       }
@@ -1175,8 +1138,7 @@ public class Debut : uScriptLogic
 	{
          logic_uScriptAct_SetBool_uScriptAct_SetBool_37.False( out logic_uScriptAct_SetBool_Target_37 );
    local_soundplayed_System_Boolean = logic_uScriptAct_SetBool_Target_37;
-      bool logic_uScriptAct_SetBool_Out_37 = logic_uScriptAct_SetBool_uScriptAct_SetBool_37.Out;
-      if ( logic_uScriptAct_SetBool_Out_37 )
+      if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_37.Out )
       {
          Relay_Play_32();
       }
@@ -1190,13 +1152,9 @@ public class Debut : uScriptLogic
 	{
          logic_uScriptCon_CompareBool_Bool_38 = local_soundplayed_System_Boolean;
          logic_uScriptCon_CompareBool_uScriptCon_CompareBool_38.In( logic_uScriptCon_CompareBool_Bool_38 );
-         bool logic_uScriptCon_CompareBool_False_38 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_38.False;
+         if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_38.False == true )
          {
-            bool test_0 = logic_uScriptCon_CompareBool_False_38;
-            if ( test_0 == true ) // IsFalse
-            {
-               Relay_True_37();
-            }
+            Relay_True_37();
          }
 	}
 	
@@ -1206,8 +1164,7 @@ public class Debut : uScriptLogic
 	void Relay_In_41()
 	{
          logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_41.In( logic_uScriptAct_OnInputEventFilter_KeyCode_41 );
-         bool logic_uScriptAct_OnInputEventFilter_KeyDown_41 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_41.KeyDown;
-         if (logic_uScriptAct_OnInputEventFilter_KeyDown_41 == true)
+         if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_41.KeyDown == true)
          {
             Relay_In_43();
          }
@@ -1233,8 +1190,7 @@ public class Debut : uScriptLogic
          {
              local_30_UnityEngine_GameObject_previous = local_30_UnityEngine_GameObject;
          }
-         bool logic_uScriptAct_RaycastFromCursor_Obstructed_43 = logic_uScriptAct_RaycastFromCursor_uScriptAct_RaycastFromCursor_43.Obstructed;
-         if (logic_uScriptAct_RaycastFromCursor_Obstructed_43 == true)
+         if (logic_uScriptAct_RaycastFromCursor_uScriptAct_RaycastFromCursor_43.Obstructed == true)
          {
             Relay_In_28();
          }
@@ -1258,8 +1214,7 @@ public class Debut : uScriptLogic
          // false. Both this method and that one go on to Relay_In_48 when their own conditions
          // hold.
          logic_uScriptAct_Destroy_WaitOneTick_44 = true;
-         bool logic_uScriptAct_Destroy_Out_44 = logic_uScriptAct_Destroy_uScriptAct_Destroy_44.Out;
-         if (logic_uScriptAct_Destroy_Out_44 == true)
+         if (logic_uScriptAct_Destroy_uScriptAct_Destroy_44.Out == true)
          {
             Relay_In_48();
          }
@@ -1278,8 +1233,7 @@ public class Debut : uScriptLogic
          logic_uScriptAct_Destroy_Target_44_list.Add( local_45_UnityEngine_GameObject );
          logic_uScriptAct_Destroy_Target_44 = logic_uScriptAct_Destroy_Target_44_list.ToArray();
 				 logic_uScriptAct_Destroy_WaitOneTick_44 = logic_uScriptAct_Destroy_uScriptAct_Destroy_44.WaitOneTick( );
-         bool logic_uScriptAct_Destroy_Out_44 = logic_uScriptAct_Destroy_uScriptAct_Destroy_44.Out;
-         if ( logic_uScriptAct_Destroy_WaitOneTick_44 && logic_uScriptAct_Destroy_Out_44 )
+         if ( logic_uScriptAct_Destroy_WaitOneTick_44 && logic_uScriptAct_Destroy_uScriptAct_Destroy_44.Out )
          {
             Relay_In_48();
          }
@@ -1302,8 +1256,7 @@ public class Debut : uScriptLogic
          logic_uScriptAct_PlaySound_target_47 = logic_uScriptAct_PlaySound_target_47_list.ToArray();
           logic_uScriptAct_PlaySound_volume_47 = Volume2;
          logic_uScriptAct_PlaySound_uScriptAct_PlaySound_47.Play( logic_uScriptAct_PlaySound_audioClip_47, logic_uScriptAct_PlaySound_target_47, logic_uScriptAct_PlaySound_volume_47, logic_uScriptAct_PlaySound_loop_47 );
-         bool logic_uScriptAct_PlaySound_Out_47 = logic_uScriptAct_PlaySound_uScriptAct_PlaySound_47.Out;
-         if (logic_uScriptAct_PlaySound_Out_47 == true)
+         if (logic_uScriptAct_PlaySound_uScriptAct_PlaySound_47.Out == true)
          {
             Relay_In_49();
          }
@@ -1320,8 +1273,7 @@ public class Debut : uScriptLogic
          logic_uScriptAct_PlaySound_target_47 = logic_uScriptAct_PlaySound_target_47_list.ToArray();
           logic_uScriptAct_PlaySound_volume_47 = Volume2;
          logic_uScriptAct_PlaySound_uScriptAct_PlaySound_47.UpdateVolume( logic_uScriptAct_PlaySound_audioClip_47, logic_uScriptAct_PlaySound_target_47, logic_uScriptAct_PlaySound_volume_47, logic_uScriptAct_PlaySound_loop_47 );
-         bool logic_uScriptAct_PlaySound_Out_47 = logic_uScriptAct_PlaySound_uScriptAct_PlaySound_47.Out;
-         if (logic_uScriptAct_PlaySound_Out_47 == true)
+         if (logic_uScriptAct_PlaySound_uScriptAct_PlaySound_47.Out == true)
          {
             Relay_In_49();
          }
@@ -1339,8 +1291,7 @@ public class Debut : uScriptLogic
          logic_uScriptAct_PlaySound_target_47 = logic_uScriptAct_PlaySound_target_47_list.ToArray();
           logic_uScriptAct_PlaySound_volume_47 = Volume2;
          logic_uScriptAct_PlaySound_uScriptAct_PlaySound_47.Stop( logic_uScriptAct_PlaySound_audioClip_47, logic_uScriptAct_PlaySound_target_47, logic_uScriptAct_PlaySound_volume_47, logic_uScriptAct_PlaySound_loop_47 );
-         bool logic_uScriptAct_PlaySound_Out_47 = logic_uScriptAct_PlaySound_uScriptAct_PlaySound_47.Out;
-         if (logic_uScriptAct_PlaySound_Out_47 == true)
+         if (logic_uScriptAct_PlaySound_uScriptAct_PlaySound_47.Out == true)
          {
             Relay_In_49();
          }
@@ -1356,8 +1307,7 @@ public class Debut : uScriptLogic
          // This makes Update call Relay_DrivenDelay_48 every frame. There the flag is replaced by
          // DrivenDelay's return value, so polling stops once that returns false.
          logic_uScriptAct_Delay_DrivenDelay_48 = true;
-         bool logic_uScriptAct_Delay_AfterDelay_48 = logic_uScriptAct_Delay_uScriptAct_Delay_48.AfterDelay;
-         if (logic_uScriptAct_Delay_AfterDelay_48)
+         if (logic_uScriptAct_Delay_uScriptAct_Delay_48.AfterDelay)
          {
             Relay_Play_47();
          }
@@ -1367,8 +1317,7 @@ public class Debut : uScriptLogic
 	{
 		logic_uScriptAct_Delay_uScriptAct_Delay_48.Stop( logic_uScriptAct_Delay_Duration_48, logic_uScriptAct_Delay_SingleFrame_48 );
         logic_uScriptAct_Delay_DrivenDelay_48 = true;
-        bool logic_uScriptAct_Delay_AfterDelay_48 = logic_uScriptAct_Delay_uScriptAct_Delay_48.AfterDelay;
-        if (logic_uScriptAct_Delay_AfterDelay_48)
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_48.AfterDelay)
         {
         Relay_Play_47();
         }
@@ -1377,8 +1326,7 @@ public class Debut : uScriptLogic
 	void Relay_DrivenDelay_48()
 	{
 		logic_uScriptAct_Delay_DrivenDelay_48 = logic_uScriptAct_Delay_uScriptAct_Delay_48.DrivenDelay( );
-        bool logic_uScriptAct_Delay_AfterDelay_48 = logic_uScriptAct_Delay_uScriptAct_Delay_48.AfterDelay;
-        if ( logic_uScriptAct_Delay_DrivenDelay_48 && logic_uScriptAct_Delay_AfterDelay_48 )
+        if ( logic_uScriptAct_Delay_DrivenDelay_48 && logic_uScriptAct_Delay_uScriptAct_Delay_48.AfterDelay )
         {
             Relay_Play_47();
         }
@@ -1393,8 +1341,7 @@ public class Debut : uScriptLogic
         logic_uScriptAct_SetString_uScriptAct_SetString_49.In(logic_uScriptAct_SetString_Value_49, logic_uScriptAct_SetString_ToUpperCase_49, logic_uScriptAct_SetString_ToLowerCase_49, logic_uScriptAct_SetString_TrimWhitespace_49, out logic_uScriptAct_SetString_Target_49);
          property_text_Detox_ScriptEditor_Parameter_text_64 = logic_uScriptAct_SetString_Target_49;
          property_text_Detox_ScriptEditor_Parameter_text_64_Set_Refresh();
-         bool logic_uScriptAct_SetString_Out_49 = logic_uScriptAct_SetString_uScriptAct_SetString_49.Out;
-         if (logic_uScriptAct_SetString_Out_49 == true)
+         if (logic_uScriptAct_SetString_uScriptAct_SetString_49.Out == true)
          {
             Relay_In_50();
          }
@@ -1405,8 +1352,7 @@ public class Debut : uScriptLogic
         logic_uScriptAct_SetColor_uScriptAct_SetColor_50.In(logic_uScriptAct_SetColor_Value_50, out logic_uScriptAct_SetColor_TargetColor_50);
          property_color_Detox_ScriptEditor_Parameter_color_65 = logic_uScriptAct_SetColor_TargetColor_50;
          property_color_Detox_ScriptEditor_Parameter_color_65_Set_Refresh();
-         bool logic_uScriptAct_SetColor_Out_50 = logic_uScriptAct_SetColor_uScriptAct_SetColor_50.Out;
-         if (logic_uScriptAct_SetColor_Out_50 == true)
+         if (logic_uScriptAct_SetColor_uScriptAct_SetColor_50.Out == true)
          {
             Relay_In_53();
          }

@@ -1219,12 +1219,9 @@ public class test : uScriptLogic
 	void Relay_In_2()
 	{
 		logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_2.In(logic_uScriptAct_OnInputEventFilter_KeyCode_2);
+		if(logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_2.KeyDown == true)
 		{
-			bool test = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_2.KeyDown;
-			if(test == true)
-			{
-				Relay_In_5();
-			}
+			Relay_In_5();
 		}
 	}
 
@@ -1284,19 +1281,13 @@ public class test : uScriptLogic
 	{
 		logic_uScriptCon_CompareBool_Bool_5 = local_jump_System_Boolean;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.In(logic_uScriptCon_CompareBool_Bool_5);
+		if(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.True == true)
 		{
-			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.True;
-			if(test == true)
-			{
-				Relay_In_16();
-			}
+			Relay_In_16();
 		}
+		if(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.False == true)
 		{
-			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.False;
-			if(test == true)
-			{
-				Relay_In_30();
-			}
+			Relay_In_30();
 		}
 	}
 
@@ -1349,12 +1340,9 @@ public class test : uScriptLogic
 	{
 		logic_uScriptCon_CompareBool_Bool_16 = local_doublejump_System_Boolean;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_16.In(logic_uScriptCon_CompareBool_Bool_16);
+		if(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_16.False == true)
 		{
-			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_16.False;
-			if(test == true)
-			{
-				Relay_In_31();
-			}
+			Relay_In_31();
 		}
 	}
 
@@ -1378,12 +1366,9 @@ public class test : uScriptLogic
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_20.True(out logic_uScriptAct_SetBool_Target_20);
 		local_jump_System_Boolean =  logic_uScriptAct_SetBool_Target_20;
+		if(logic_uScriptAct_SetBool_uScriptAct_SetBool_20.Out == true)
 		{
-			bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_20.Out;
-			if(test == true)
-			{
-				Relay_False_18();
-			}
+			Relay_False_18();
 		}
 	}
 
@@ -1391,12 +1376,9 @@ public class test : uScriptLogic
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_20.False(out logic_uScriptAct_SetBool_Target_20);
 		local_jump_System_Boolean =  logic_uScriptAct_SetBool_Target_20;
+		if(logic_uScriptAct_SetBool_uScriptAct_SetBool_20.Out == true)
 		{
-			bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_20.Out;
-			if(test == true)
-			{
-				Relay_False_18();
-			}
+			Relay_False_18();
 		}
 	}
 
@@ -1445,12 +1427,9 @@ public class test : uScriptLogic
 		logic_uScriptAct_SetRigidbodyVelocity_Target_30 = tempList_30.ToArray();
 		logic_uScriptAct_SetRigidbodyVelocity_Velocity_30 = force;
 		logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_30.In(logic_uScriptAct_SetRigidbodyVelocity_Target_30, logic_uScriptAct_SetRigidbodyVelocity_Velocity_30);
+		if(logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_30.Out == true)
 		{
-			bool test = logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_30.Out;
-			if(test == true)
-			{
-				Relay_True_20();
-			}
+			Relay_True_20();
 		}
 	}
 
@@ -1465,12 +1444,9 @@ public class test : uScriptLogic
 		logic_uScriptAct_SetRigidbodyVelocity_Target_31 = tempList_31.ToArray();
 		logic_uScriptAct_SetRigidbodyVelocity_Velocity_31 = force2;
 		logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_31.In(logic_uScriptAct_SetRigidbodyVelocity_Target_31, logic_uScriptAct_SetRigidbodyVelocity_Velocity_31);
+		if(logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_31.Out == true)
 		{
-			bool test = logic_uScriptAct_SetRigidbodyVelocity_uScriptAct_SetRigidbodyVelocity_31.Out;
-			if(test == true)
-			{
-				Relay_True_14();
-			}
+			Relay_True_14();
 		}
 	}
 
@@ -1480,19 +1456,13 @@ public class test : uScriptLogic
 	void Relay_In_33()
 	{
 		logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_33.In(logic_uScriptAct_OnInputEventFilter_KeyCode_33);
+		if(logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_33.KeyDown == true)
 		{
-			bool test = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_33.KeyDown;
-			if(test == true)
-			{
-				Relay_TurnOff_34();
-			}
+			Relay_TurnOff_34();
 		}
+		if(logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_33.KeyUp == true)
 		{
-			bool test = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_33.KeyUp;
-			if(test == true)
-			{
-				Relay_TurnOn_34();
-			}
+			Relay_TurnOn_34();
 		}
 	}
 
@@ -1573,19 +1543,13 @@ public class test : uScriptLogic
 	{
 		logic_uScriptCon_CompareBool_Bool_40 = Grounded;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_40.In(logic_uScriptCon_CompareBool_Bool_40);
+		if(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_40.True == true)
 		{
-			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_40.True;
-			if(test == true)
-			{
-				Relay_SetBool_42();
-			}
+			Relay_SetBool_42();
 		}
+		if(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_40.False == true)
 		{
-			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_40.False;
-			if(test == true)
-			{
-				Relay_SetBool_45();
-			}
+			Relay_SetBool_45();
 		}
 	}
 
@@ -1667,19 +1631,13 @@ public class test : uScriptLogic
 	{
 		logic_uScriptCon_CompareBool_Bool_48 = Grounded;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_48.In(logic_uScriptCon_CompareBool_Bool_48);
+		if(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_48.True == true)
 		{
-			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_48.True;
-			if(test == true)
-			{
-				Relay_SetFloat_50();
-			}
+			Relay_SetFloat_50();
 		}
+		if(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_48.False == true)
 		{
-			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_48.False;
-			if(test == true)
-			{
-				Relay_SetFloat_51();
-			}
+			Relay_SetFloat_51();
 		}
 	}
 
@@ -1753,21 +1711,15 @@ public class test : uScriptLogic
 	{
 		logic_uScriptCon_CompareBool_Bool_61 = boolcombat;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_61.In(logic_uScriptCon_CompareBool_Bool_61);
+		if(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_61.True == true)
 		{
-			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_61.True;
-			if(test == true)
-			{
-				Relay_In_60();
-				Relay_In_65();
-			}
+			Relay_In_60();
+			Relay_In_65();
 		}
+		if(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_61.False == true)
 		{
-			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_61.False;
-			if(test == true)
-			{
-				Relay_In_58();
-				Relay_In_67();
-			}
+			Relay_In_58();
+			Relay_In_67();
 		}
 	}
 
@@ -1809,12 +1761,9 @@ public class test : uScriptLogic
 	void Relay_In_72()
 	{
 		logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_72.In(logic_uScriptAct_OnInputEventFilter_KeyCode_72);
+		if(logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_72.KeyDown == true)
 		{
-			bool test = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_72.KeyDown;
-			if(test == true)
-			{
-				Relay_In_90();
-			}
+			Relay_In_90();
 		}
 	}
 
@@ -1835,14 +1784,11 @@ public class test : uScriptLogic
 		{
 			local_78_UnityEngine_GameObject_previous = local_78_UnityEngine_GameObject;
 		}
+		// Immediate is true, so each spawn uses up the throw: canthrow stays false until the
+		// owner's trigger meets another tagged object.
+		if(logic_uScriptAct_SpawnPrefabAtLocation_uScriptAct_SpawnPrefabAtLocation_73.Immediate == true)
 		{
-			// Immediate is true, so each spawn uses up the throw: canthrow stays false until the
-			// owner's trigger meets another tagged object.
-			bool test = logic_uScriptAct_SpawnPrefabAtLocation_uScriptAct_SpawnPrefabAtLocation_73.Immediate;
-			if(test == true)
-			{
-				Relay_False_85();
-			}
+			Relay_False_85();
 		}
 	}
 
@@ -1915,12 +1861,9 @@ public class test : uScriptLogic
 		}
 		logic_uScriptCon_GameObjectHasTag_GameObject_81 = local_82_UnityEngine_GameObject;
 		logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_81.In(logic_uScriptCon_GameObjectHasTag_GameObject_81, logic_uScriptCon_GameObjectHasTag_Tag_81);
+		if(logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_81.HasTag == true)
 		{
-			bool test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_81.HasTag;
-			if(test == true)
-			{
-				Relay_True_83();
-			}
+			Relay_True_83();
 		}
 	}
 
@@ -1967,12 +1910,9 @@ public class test : uScriptLogic
 	{
 		logic_uScriptCon_CompareBool_Bool_90 = canthrow;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_90.In(logic_uScriptCon_CompareBool_Bool_90);
+		if(logic_uScriptCon_CompareBool_uScriptCon_CompareBool_90.True == true)
 		{
-			bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_90.True;
-			if(test == true)
-			{
-				Relay_In_73();
-			}
+			Relay_In_73();
 		}
 	}
 
@@ -1984,12 +1924,9 @@ public class test : uScriptLogic
 		}
 		logic_uScriptCon_GameObjectHasTag_GameObject_91 = local_92_UnityEngine_GameObject;
 		logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_91.In(logic_uScriptCon_GameObjectHasTag_GameObject_91, logic_uScriptCon_GameObjectHasTag_Tag_91);
+		if(logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_91.MissingTags == true)
 		{
-			bool test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_91.MissingTags;
-			if(test == true)
-			{
-				Relay_False_37();
-			}
+			Relay_False_37();
 		}
 	}
 
@@ -2001,12 +1938,9 @@ public class test : uScriptLogic
 		}
 		logic_uScriptCon_GameObjectHasTag_GameObject_182 = local_92_UnityEngine_GameObject;
 		logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_182.In(logic_uScriptCon_GameObjectHasTag_GameObject_182, logic_uScriptCon_GameObjectHasTag_Tag_182);
+		if(logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_182.MissingTags == true)
 		{
-			bool test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_182.MissingTags;
-			if(test == true)
-			{
-				Relay_True_37();
-			}
+			Relay_True_37();
 		}
 	}
 }

@@ -433,15 +433,15 @@ public class Debut : uScriptLogic
         {
             // GetComponent returns the existing component, or one is added. The second fetch below
             // then returns this same component.
-            uScript_Triggers oTriggerSender = (uScript_Triggers)owner_Connection_2.GetComponent<uScript_Triggers>();
+            uScript_Triggers oTriggerSender = owner_Connection_2.GetComponent<uScript_Triggers>();
             if ( null == oTriggerSender )
-                oTriggerSender = (uScript_Triggers)owner_Connection_2.AddComponent<uScript_Triggers>();
+                oTriggerSender = owner_Connection_2.AddComponent<uScript_Triggers>();
             // Copies event_UnityEngine_GameObject_TimesToTrigger_3, which is 0 in this class.
             if ( null != oTriggerSender )
                 oTriggerSender.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_3;
-            uScript_Triggers oTrigger = (uScript_Triggers)owner_Connection_2.GetComponent<uScript_Triggers>();
+            uScript_Triggers oTrigger = owner_Connection_2.GetComponent<uScript_Triggers>();
             if ( null == oTrigger )
-                oTrigger = (uScript_Triggers)owner_Connection_2.AddComponent<uScript_Triggers>();
+                oTrigger = owner_Connection_2.AddComponent<uScript_Triggers>();
             if ( null != oTrigger )
             {
                 oTrigger.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_3);
@@ -480,14 +480,14 @@ public class Debut : uScriptLogic
            // handler attached once. The matching removal is in UnregisterEventListeners.
            if ( m_RegisteredForEvents == false && null != owner_Connection_2 )
            {
-           uScript_Triggers oTriggerSender = (uScript_Triggers)owner_Connection_2.GetComponent<uScript_Triggers>();
+           uScript_Triggers oTriggerSender = owner_Connection_2.GetComponent<uScript_Triggers>();
            if ( null == oTriggerSender )
-                   oTriggerSender = (uScript_Triggers)owner_Connection_2.AddComponent<uScript_Triggers>();
+                   oTriggerSender = owner_Connection_2.AddComponent<uScript_Triggers>();
         if ( null != oTriggerSender )
           oTriggerSender.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_3;
-           uScript_Triggers oTrigger = (uScript_Triggers)owner_Connection_2.GetComponent<uScript_Triggers>();
+           uScript_Triggers oTrigger = owner_Connection_2.GetComponent<uScript_Triggers>();
            if ( null == oTrigger )
-                   oTrigger = (uScript_Triggers)owner_Connection_2.AddComponent<uScript_Triggers>();
+                   oTrigger = owner_Connection_2.AddComponent<uScript_Triggers>();
         if ( null != oTrigger )
         {
           oTrigger.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_3);
@@ -506,9 +506,9 @@ public class Debut : uScriptLogic
                event_UnityEngine_GameObject_Instance_5 = uScript_MasterComponent.LatestMaster as GameObject;
         if ( null != event_UnityEngine_GameObject_Instance_5 )
         {
-          uScript_Global oTrigger = (uScript_Global)event_UnityEngine_GameObject_Instance_5.GetComponent<uScript_Global>();
+          uScript_Global oTrigger = event_UnityEngine_GameObject_Instance_5.GetComponent<uScript_Global>();
            if ( null == oTrigger )
-                   oTrigger = (uScript_Global)event_UnityEngine_GameObject_Instance_5.AddComponent<uScript_Global>();
+                   oTrigger = event_UnityEngine_GameObject_Instance_5.AddComponent<uScript_Global>();
         if ( null != oTrigger )
         {
           // When both nodes resolve to the same master, node 5's handlers are added before node
@@ -524,9 +524,9 @@ public class Debut : uScriptLogic
                event_UnityEngine_GameObject_Instance_42 = uScript_MasterComponent.LatestMaster as GameObject;
         if ( null != event_UnityEngine_GameObject_Instance_42 )
         {
-          uScript_Input oTrigger = (uScript_Input)event_UnityEngine_GameObject_Instance_42.GetComponent<uScript_Input>();
+          uScript_Input oTrigger = event_UnityEngine_GameObject_Instance_42.GetComponent<uScript_Input>();
            if ( null == oTrigger )
-                   oTrigger = (uScript_Input)event_UnityEngine_GameObject_Instance_42.AddComponent<uScript_Input>();
+                   oTrigger = event_UnityEngine_GameObject_Instance_42.AddComponent<uScript_Input>();
         if ( null != oTrigger )
         {
           oTrigger.KeyEvent += new uScript_Input.uScriptEventHandler(Instance_KeyEvent_42);
@@ -538,9 +538,9 @@ public class Debut : uScriptLogic
                event_UnityEngine_GameObject_Instance_56 = uScript_MasterComponent.LatestMaster as GameObject;
         if ( null != event_UnityEngine_GameObject_Instance_56 )
         {
-          uScript_Global oTrigger = (uScript_Global)event_UnityEngine_GameObject_Instance_56.GetComponent<uScript_Global>();
+          uScript_Global oTrigger = event_UnityEngine_GameObject_Instance_56.GetComponent<uScript_Global>();
            if ( null == oTrigger )
-                   oTrigger = (uScript_Global)event_UnityEngine_GameObject_Instance_56.AddComponent<uScript_Global>();
+                   oTrigger = event_UnityEngine_GameObject_Instance_56.AddComponent<uScript_Global>();
         if ( null != oTrigger )
         {
           oTrigger.uScriptStart += new uScript_Global.uScriptEventHandler(Instance_uScriptStart_56);

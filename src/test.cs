@@ -1039,7 +1039,7 @@ public class test : uScriptLogic
 	/// </summary>
 	private void Instance_OnEnterCollision_3(object o, uScript_Collision.CollisionEventArgs e)
 	{
-		event_UnityEngine_GameObject_RelativeVelocity_3 = (UnityEngine.Vector3)e.RelativeVelocity;
+		event_UnityEngine_GameObject_RelativeVelocity_3 = e.RelativeVelocity;
 		event_UnityEngine_GameObject_RigidBody_3 = e.RigidBody;
 		event_UnityEngine_GameObject_Collider_3 = e.Collider;
 		event_UnityEngine_GameObject_Transform_3 = e.Transform;
@@ -1050,7 +1050,7 @@ public class test : uScriptLogic
 
 	private void Instance_OnExitCollision_3(object o, uScript_Collision.CollisionEventArgs e)
 	{
-		event_UnityEngine_GameObject_RelativeVelocity_3 = (UnityEngine.Vector3)e.RelativeVelocity;
+		event_UnityEngine_GameObject_RelativeVelocity_3 = e.RelativeVelocity;
 		event_UnityEngine_GameObject_RigidBody_3 = e.RigidBody;
 		event_UnityEngine_GameObject_Collider_3 = e.Collider;
 		event_UnityEngine_GameObject_Transform_3 = e.Transform;
@@ -1061,7 +1061,7 @@ public class test : uScriptLogic
 
 	private void Instance_WhileInsideCollision_3(object o, uScript_Collision.CollisionEventArgs e)
 	{
-		event_UnityEngine_GameObject_RelativeVelocity_3 = (UnityEngine.Vector3)e.RelativeVelocity;
+		event_UnityEngine_GameObject_RelativeVelocity_3 = e.RelativeVelocity;
 		event_UnityEngine_GameObject_RigidBody_3 = e.RigidBody;
 		event_UnityEngine_GameObject_Collider_3 = e.Collider;
 		event_UnityEngine_GameObject_Transform_3 = e.Transform;
@@ -1399,9 +1399,9 @@ public class test : uScriptLogic
 	/// </summary>
 	void Relay_In_24()
 	{
-		logic_uScriptAct_SetComponentsVector3_X_24 = (System.Single)speednormal;
+		logic_uScriptAct_SetComponentsVector3_X_24 = speednormal;
 		logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_24.In(logic_uScriptAct_SetComponentsVector3_X_24, logic_uScriptAct_SetComponentsVector3_Y_24, logic_uScriptAct_SetComponentsVector3_Z_24, out logic_uScriptAct_SetComponentsVector3_OutputVector3_24);
-		local_velocity_UnityEngine_Vector3 =  (UnityEngine.Vector3)logic_uScriptAct_SetComponentsVector3_OutputVector3_24;
+		local_velocity_UnityEngine_Vector3 =  logic_uScriptAct_SetComponentsVector3_OutputVector3_24;
 	}
 
 	void Relay_True_29()
@@ -1729,7 +1729,7 @@ public class test : uScriptLogic
 	void Relay_In_65()
 	{
 		logic_uScriptAct_ControlGameObjectMove_Target_65 = owner_Connection_63;
-		logic_uScriptAct_ControlGameObjectMove_Speed_65 = (System.Single)speedralenti;
+		logic_uScriptAct_ControlGameObjectMove_Speed_65 = speedralenti;
 		logic_uScriptAct_ControlGameObjectMove_uScriptAct_ControlGameObjectMove_65.In(logic_uScriptAct_ControlGameObjectMove_Target_65, logic_uScriptAct_ControlGameObjectMove_moveDirection_65, logic_uScriptAct_ControlGameObjectMove_Speed_65, logic_uScriptAct_ControlGameObjectMove_useLocal_65);
 	}
 
@@ -1739,7 +1739,7 @@ public class test : uScriptLogic
 	void Relay_In_67()
 	{
 		logic_uScriptAct_ControlGameObjectMove_Target_67 = owner_Connection_64;
-		logic_uScriptAct_ControlGameObjectMove_Speed_67 = (System.Single)speednormal;
+		logic_uScriptAct_ControlGameObjectMove_Speed_67 = speednormal;
 		logic_uScriptAct_ControlGameObjectMove_uScriptAct_ControlGameObjectMove_67.In(logic_uScriptAct_ControlGameObjectMove_Target_67, logic_uScriptAct_ControlGameObjectMove_moveDirection_67, logic_uScriptAct_ControlGameObjectMove_Speed_67, logic_uScriptAct_ControlGameObjectMove_useLocal_67);
 	}
 
@@ -1799,7 +1799,7 @@ public class test : uScriptLogic
 	{
 		logic_uScriptAct_GetPositionAndRotation_Target_74 = owner_Connection_76;
 		logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_74.In(logic_uScriptAct_GetPositionAndRotation_Target_74, logic_uScriptAct_GetPositionAndRotation_GetLocal_74, out logic_uScriptAct_GetPositionAndRotation_Position_74, out logic_uScriptAct_GetPositionAndRotation_Rotation_74, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_74, out logic_uScriptAct_GetPositionAndRotation_Forward_74, out logic_uScriptAct_GetPositionAndRotation_Up_74, out logic_uScriptAct_GetPositionAndRotation_Right_74);
-		local_77_UnityEngine_Vector3 =  (UnityEngine.Vector3)logic_uScriptAct_GetPositionAndRotation_Position_74;
+		local_77_UnityEngine_Vector3 =  logic_uScriptAct_GetPositionAndRotation_Position_74;
 	}
 
 	void Relay_OnUpdate_75()

@@ -700,18 +700,16 @@ public class @JoueurMouvement : uScriptLogic
    void Relay_In_0()
    {
       logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_0.In(logic_uScriptAct_OnInputEventFilter_KeyCode_0);
-      System.Boolean test_0 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_0.KeyHeld;
-      System.Boolean test_1 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_0.KeyUp;
       // KeyHeld and KeyUp are tested separately, not as else-if. If one event reports both, the
       // turn and move run before the velocity reset. The KeyDown output is not read.
-      if (test_0 == true)
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_0.KeyHeld == true)
       {
          // The rotation runs before the move, so the local-space move (useLocal is true) uses the
          // facing that was just set.
          Relay_In_21();
          Relay_In_39();
       }
-      if (test_1 == true)
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_0.KeyUp == true)
       {
          // Releasing the key stops the body, because velocity node 9 only ever holds a zero
          // vector.
@@ -733,14 +731,12 @@ public class @JoueurMouvement : uScriptLogic
     void Relay_In_3()
    {
       logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_3.In(logic_uScriptAct_OnInputEventFilter_KeyCode_3);
-      System.Boolean test_0 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_3.KeyHeld;
-      System.Boolean test_1 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_3.KeyUp;
-      if (test_0 == true)
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_3.KeyHeld == true)
       {
          Relay_In_22();
          Relay_In_42();
       }
-      if (test_1 == true)
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_3.KeyUp == true)
       {
          // Releasing Q zeros the velocity through node 12.
          Relay_In_12();
@@ -765,14 +761,12 @@ public class @JoueurMouvement : uScriptLogic
     void Relay_In_6()
    {
       logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_6.In(logic_uScriptAct_OnInputEventFilter_KeyCode_6);
-      System.Boolean test_0 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_6.KeyHeld;
-      System.Boolean test_1 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_6.KeyUp;
-      if (test_0 == true)
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_6.KeyHeld == true)
       {
          Relay_In_20();
          Relay_In_41();
       }
-      if (test_1 == true)
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_6.KeyUp == true)
       {
          // Releasing D zeros the velocity through node 10.
          Relay_In_10();
@@ -787,14 +781,12 @@ public class @JoueurMouvement : uScriptLogic
     void Relay_In_8()
    {
       logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_8.In(logic_uScriptAct_OnInputEventFilter_KeyCode_8);
-      System.Boolean test_0 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_8.KeyHeld;
-      System.Boolean test_1 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_8.KeyUp;
-      if (test_0 == true)
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_8.KeyHeld == true)
       {
          Relay_In_23();
          Relay_In_43();
       }
-      if (test_1 == true)
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_8.KeyUp == true)
       {
          // Releasing S zeros the velocity through node 14.
          Relay_In_14();
@@ -957,8 +949,7 @@ public class @JoueurMouvement : uScriptLogic
       logic_uScriptAct_GetPositionAndRotation_Target_29 = owner_Connection_36;
       logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_29.In(logic_uScriptAct_GetPositionAndRotation_Target_29, logic_uScriptAct_GetPositionAndRotation_GetLocal_29, out logic_uScriptAct_GetPositionAndRotation_Position_29, out logic_uScriptAct_GetPositionAndRotation_Rotation_29, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_29, out logic_uScriptAct_GetPositionAndRotation_Forward_29, out logic_uScriptAct_GetPositionAndRotation_Up_29, out logic_uScriptAct_GetPositionAndRotation_Right_29);
       local_35_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Position_29;
-      System.Boolean test_0 = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_29.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_29.Out == true)
       {
          Relay_In_33();
       }
@@ -972,8 +963,7 @@ public class @JoueurMouvement : uScriptLogic
       logic_uScriptAct_SetComponentsVector3_Z_30 = local_31_System_Single;
       logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_30.In(logic_uScriptAct_SetComponentsVector3_X_30, logic_uScriptAct_SetComponentsVector3_Y_30, logic_uScriptAct_SetComponentsVector3_Z_30, out logic_uScriptAct_SetComponentsVector3_OutputVector3_30);
       local_27_UnityEngine_Vector3 = logic_uScriptAct_SetComponentsVector3_OutputVector3_30;
-      System.Boolean test_0 = logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_30.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_30.Out == true)
       {
          Relay_In_25();
       }
@@ -984,8 +974,7 @@ public class @JoueurMouvement : uScriptLogic
       logic_uScriptAct_DivideFloat_A_32 = local_28_System_Single;
       logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_32.In(logic_uScriptAct_DivideFloat_A_32, logic_uScriptAct_DivideFloat_B_32, out logic_uScriptAct_DivideFloat_FloatResult_32, out logic_uScriptAct_DivideFloat_IntResult_32);
       local_31_System_Single = logic_uScriptAct_DivideFloat_FloatResult_32;
-      System.Boolean test_0 = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_32.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_32.Out == true)
       {
          Relay_In_30();
       }
@@ -997,8 +986,7 @@ public class @JoueurMouvement : uScriptLogic
       logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_33.In(logic_uScriptAct_GetComponentsVector3_InputVector3_33, out logic_uScriptAct_GetComponentsVector3_X_33, out logic_uScriptAct_GetComponentsVector3_Y_33, out logic_uScriptAct_GetComponentsVector3_Z_33);
       // Only Y is kept, so moving along X or Z does not change the factor.
       local_37_System_Single = logic_uScriptAct_GetComponentsVector3_Y_33;
-      System.Boolean test_0 = logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_33.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_33.Out == true)
       {
          Relay_In_34();
       }
@@ -1009,8 +997,7 @@ public class @JoueurMouvement : uScriptLogic
       logic_uScriptAct_SubtractFloat_B_34 = local_37_System_Single;
       logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_34.In(logic_uScriptAct_SubtractFloat_A_34, logic_uScriptAct_SubtractFloat_B_34, out logic_uScriptAct_SubtractFloat_FloatResult_34, out logic_uScriptAct_SubtractFloat_IntResult_34);
       local_28_System_Single = logic_uScriptAct_SubtractFloat_FloatResult_34;
-      System.Boolean test_0 = logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_34.Out;
-      if (test_0 == true)
+      if (logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_34.Out == true)
       {
          Relay_In_32();
       }
@@ -1074,14 +1061,12 @@ public class @JoueurMouvement : uScriptLogic
       // Filters the shared Z/W event for W only. Its held and released branches reach the same
       // nodes as Z.
       logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_108.In(logic_uScriptAct_OnInputEventFilter_KeyCode_108);
-      System.Boolean test_0 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_108.KeyHeld;
-      System.Boolean test_1 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_108.KeyUp;
-      if (test_0 == true)
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_108.KeyHeld == true)
       {
          Relay_In_21();
          Relay_In_39();
       }
-      if (test_1 == true)
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_108.KeyUp == true)
       {
          Relay_In_9();
       }
@@ -1092,14 +1077,12 @@ public class @JoueurMouvement : uScriptLogic
       // Filters the shared Q/A event for A only. Holding A turns to Y -90 and moves left at
       // RightLeftSpeed, the same as Q.
       logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_113.In(logic_uScriptAct_OnInputEventFilter_KeyCode_113);
-      System.Boolean test_0 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_113.KeyHeld;
-      System.Boolean test_1 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_113.KeyUp;
-      if (test_0 == true)
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_113.KeyHeld == true)
       {
          Relay_In_22();
          Relay_In_42();
       }
-      if (test_1 == true)
+      if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_113.KeyUp == true)
       {
          Relay_In_12();
       }

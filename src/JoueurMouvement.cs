@@ -9,7 +9,7 @@ using UnityEngine.Events;
 
 [Serializable, NodePath("Graphs")]
 [FriendlyName("Untitled", "")]
-public class @JoueurMouvement : uScriptLogic
+public class JoueurMouvement : uScriptLogic
 {
    /// <summary>
    /// Set only by SetParent. Every owner connection is a copy of it, taken in SyncUnityHooks.
